@@ -198,7 +198,7 @@ namespace SolriRo
 							{
 								CommandStation.Instance.Log(SolriRo.SolriRo_Properties.Resources.RUNNING_IN_DEMO);
 								CommandStation.Instance.SerialNumber = "DEMO";
-								CommandStation.Instance.USBDisconnect("YD8008");
+								CommandStation.Instance.USBDisconnect(Program.SolriRo);
 							};
 
 							if (InvokeRequired) Invoke( act );
@@ -269,32 +269,32 @@ namespace SolriRo
 				{
 					if (!labelDR_Name.Text.Contains("via"))
 					{
-						// "YD8008".Substring(2, 4) is "8008". A serial of at least 4 characters
+						// Program.SolriRo.Substring(2, 4) is "8248". A serial of at least 4 characters
 						// that does not start with it is shown as the link: serial "6016AB" gives
-						// "YD8008 via YD6016". Once the label contains "via", it is not rewritten.
+						// "YD8248 via YD6016". Once the label contains "via", it is not rewritten.
 						bool ascii = sernum != null &&
 									   sernum.Length >= 4 &&
-									   !sernum.StartsWith( "YD8008".Substring( 2, 4 ) );
+									   !sernum.StartsWith( Program.SolriRo.Substring( 2, 4 ) );
 
 						string sernum4 = ascii ? "YD" + sernum.Substring(0, 4) : "";
 
 						labelDR_Name.Text = string.Format( formatLabelDR_Name,
-						  "YD8008",
+						  Program.SolriRo,
 						  ascii ? " via " : string.Empty,
 						  sernum4 );
 					}
 				}
 
 				labelDR_Version.Text = string.Format( formatLabelDR_Version,
-					 "YD8008" );
+					 Program.SolriRo );
 
 				updateFirmware_Button.Text = string.Format( formatUpdateFirmware_Button,
-						 "YD8008" );
+						 Program.SolriRo );
 				TheTooltip.SetToolTip(updateFirmware_Button, string.Format( formatToolTipUpdateFirmware_Button,
-						 "YD8008" ) );
+						 Program.SolriRo ) );
 
 				TheTooltip.SetToolTip(factoryReset, string.Format( formatToolTipFactoryReset,
-						 "YD8008" ) );
+						 Program.SolriRo ) );
 			};
 
 			if (InvokeRequired) Invoke( act );
@@ -345,11 +345,11 @@ namespace SolriRo
 
 			_serialChanging = true;
 
-			// Only units whose serial starts with "8008" need activation. Declining the dialog
+			// Only units whose serial starts with "8248" need activation. Declining the dialog
 			// closes the port, clears the port name and switches to DEMO.
 			if ( !string.IsNullOrEmpty( serial ) &&
 				 CommandStation.Instance.SerialNumber != "DEMO" &&
-				 serial.StartsWith( "YD8008".Substring( 2, 4 ) ) )
+				 serial.StartsWith( Program.SolriRo.Substring( 2, 4 ) ) )
 			{
 				if (!ProductKey.CheckActivated())
 				{
@@ -486,7 +486,7 @@ namespace SolriRo
                 {
 					string serNo = devId.Substring(devId.LastIndexOf('\\') + 1);
 
-					CommandStation.Instance.Log( "\r\nYD8008-" + serNo + " Connected\r\n\n" );
+					CommandStation.Instance.Log( "\r\n" + Program.SolriRo + "-" + serNo + " Connected\r\n\n" );
 
 					CommandStation.Instance.SerialVidPid = id;
 					GetParentIdPrefix( serNo );
@@ -539,7 +539,7 @@ namespace SolriRo
 						}
 					}
 
-					CommandStation.Instance.USBConnect("YD8008");
+					CommandStation.Instance.USBConnect(Program.SolriRo);
 					return true;
 				}
 			}
@@ -670,7 +670,7 @@ namespace SolriRo
 					 selectedItem != null &&
 					 devId.EndsWith(selectedItem))
 				{
-					CommandStation.Instance.Log( "\r\nYD8008-" + devId.Substring(devId.LastIndexOf('\\') + 1) + " Disconnected\r\n\n" );
+					CommandStation.Instance.Log( "\r\n" + Program.SolriRo + "-" + devId.Substring(devId.LastIndexOf('\\') + 1) + " Disconnected\r\n\n" );
 
 					if (devId.EndsWith(CommandStation.Instance.SerialNumber))
 					{
@@ -697,7 +697,7 @@ namespace SolriRo
 						}
 					}
 
-					CommandStation.Instance.USBDisconnect("YD8008");
+					CommandStation.Instance.USBDisconnect(Program.SolriRo);
 					return true;
 				}
 			}
@@ -982,7 +982,7 @@ namespace SolriRo
 							{
 								usb5003.Add(value.Substring(value.LastIndexOf('\\') + 1));
 
-								CommandStation.Instance.Log( "YD8008 Connected in FW update mode\n" );
+								CommandStation.Instance.Log( Program.SolriRo + " Connected in FW update mode\n" );
 								FWUpdDevId = value.Substring(4);
 
 								break;
@@ -1356,10 +1356,10 @@ namespace SolriRo
 			int nmatches = DR5000_Combo.Items.Count;
 
 			if (nmatches == 0)
-				CommandStation.Instance.Log( "[USB] No YD8008 detected,\r\n      Please connect your YD8008" );
+				CommandStation.Instance.Log( "[USB] No " + Program.SolriRo + " detected,\r\n      Please connect your " + Program.SolriRo );
 
 			if (nmatches > 1)
-				CommandStation.Instance.Log( "[USB] " + nmatches.ToString() + " YD8008s detected,\r\n      Please select one YD8008 from USB Properties");
+				CommandStation.Instance.Log( "[USB] " + nmatches.ToString() + " " + Program.SolriRo + "s detected,\r\n      Please select one " + Program.SolriRo + " from USB Properties");
 
 			comboLoading = false;
 
@@ -1457,7 +1457,7 @@ namespace SolriRo
 		/// <summary>
 		/// Flashes the unit with bossac.exe or avrdude.exe from the "prog" folder next to the
 		/// executable. Returns true only when the tool exited with 0. Bootloading (no confirmation,
-		/// manual bootloader entry) applies when the serial does not start with "8008" or Ctrl is
+		/// manual bootloader entry) applies when the serial does not start with "8248" or Ctrl is
 		/// held.
 		/// </summary>
 		private bool DoUpdateFirmware(bool silent)
@@ -1466,7 +1466,7 @@ namespace SolriRo
 
 			isSilentUpdate = false;
 
-			if (!CommandStation.Instance.SerialNumber.StartsWith("YD8008".Substring(2)))
+			if (!CommandStation.Instance.SerialNumber.StartsWith(Program.SolriRo.Substring(2)))
 				allowBootloading = true;
 
 			FWUpdateSuccess = false;
@@ -1491,7 +1491,7 @@ namespace SolriRo
 			if (ModifierKeys == Keys.Control)
 				allowBootloading = true;
 
-			if (!allowBootloading && !silent && MessageBox.Show(string.Format(SolriRo.SolriRo_Properties.Resources.SURE_TO_UPDATE, "YD8008"), "Update YD8008", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+			if (!allowBootloading && !silent && MessageBox.Show(string.Format(SolriRo.SolriRo_Properties.Resources.SURE_TO_UPDATE, Program.SolriRo), "Update " + Program.SolriRo, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
 			{
 				CommandStation.Instance.ProductNumberLock = false;
 				progressLabel.Visible = false;
@@ -1508,7 +1508,7 @@ namespace SolriRo
 				{
 					CommandStation.Instance.Log( "[FWU] exporting Settings\n" );
 					// A GUID in the name keeps each update's export file distinct.
-					exportFile = Path.GetTempPath() + "YD8008-Update-" + Guid.NewGuid().ToString() + ".xml";
+					exportFile = Path.GetTempPath() + Program.SolriRo + "-Update-" + Guid.NewGuid().ToString() + ".xml";
 					CommandStation.Instance.SolriRo.ExportSettings(false, exportFile);
 					CommandStation.Instance.Log( "[FWU] Settings exported\n" );
 				}
@@ -1537,9 +1537,9 @@ namespace SolriRo
 			ProgrammerInserted.Reset();
 
 			string mydir = Path.GetDirectoryName(Application.ExecutablePath) + "\\prog\\";
-			string hexFilen = string.Format("{0}{1}.hex", mydir, "YD8008");
-			string eepFilen = string.Format("{0}{1}.eep.hex", mydir, "YD8008");
-			string binFilen = string.Format("{0}{1}.bin", mydir, "YD8008");
+			string hexFilen = string.Format("{0}{1}.hex", mydir, Program.SolriRo);
+			string eepFilen = string.Format("{0}{1}.eep.hex", mydir, Program.SolriRo);
+			string binFilen = string.Format("{0}{1}.bin", mydir, Program.SolriRo);
 
 			// The default value of each .Current key is the sound file path from the user's sound
 			// scheme.
@@ -1554,7 +1554,7 @@ namespace SolriRo
 
 			// Continues when bootloading, when no port is known, or when the U:F request was sent.
 			// The request carries the serial and, if set, a space and the suffix, e.g.
-			// "U:F:8008123 B" after CommandSet.
+			// "U:F:8248123 B" after CommandSet.
 			if (allowBootloading || string.IsNullOrEmpty(CommandStation.Instance.COMPortName) || CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "U:F:" + CommandStation.Instance.SerialNumber + ( string.IsNullOrEmpty( CommandStation.Instance.SerialSuffix ) ? "" : " " + CommandStation.Instance.SerialSuffix ), "[DEM]"))
 			{
 				if (Program.Args.Contains("STARTUPDATE"))
@@ -1562,12 +1562,12 @@ namespace SolriRo
 
 				if (allowBootloading)
                 {
-					// When bootloading, the request uses "8008" followed by eight zeros and is
+					// When bootloading, the request uses "8248" followed by eight zeros and is
 					// sent before and again after the prompt.
-					CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "U:F:" + "YD8008".Substring(2) + "00000000", "[DEM]");
+					CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "U:F:" + Program.SolriRo.Substring(2) + "00000000", "[DEM]");
 
-					MessageBox.Show("Connect your device in bootloader mode.\r\n(Keep the button pressed!)\r\n\r\nClick OK to start bootloading.\r\n\r\nRelease the button when programming starts.","Bootload YD8008",MessageBoxButtons.OK);
-					CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "U:F:" + "YD8008".Substring(2) + "00000000", "[DEM]");
+					MessageBox.Show("Connect your device in bootloader mode.\r\n(Keep the button pressed!)\r\n\r\nClick OK to start bootloading.\r\n\r\nRelease the button when programming starts.","Bootload " + Program.SolriRo,MessageBoxButtons.OK);
+					CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "U:F:" + Program.SolriRo.Substring(2) + "00000000", "[DEM]");
 				}
 
 				// always close the COM port first
@@ -1585,7 +1585,7 @@ namespace SolriRo
 				p.StartInfo.FileName = mydir + (FWUpdater == ProgrammerType.SAMD ? "bossac.exe" : "avrdude.exe");
 				p.StartInfo.WorkingDirectory = Path.GetDirectoryName(Application.ExecutablePath);
 
-				// Revision picks the chip and the files. "A" uses YD8008.hex and .eep.hex, "B" the
+				// Revision picks the chip and the files. "A" uses YD8248.hex and .eep.hex, "B" the
 				// "-B" variants. Any other revision leaves the arguments empty.
 				switch (CommandStation.Instance.Revision)
 				{
@@ -1594,8 +1594,8 @@ namespace SolriRo
 													 portName, hexFilen, eepFilen);
 						break;
 					case "B":
-						hexFilen = string.Format("{0}{1}-B.hex", mydir, "YD8008");
-						eepFilen = string.Format("{0}{1}-B.eep.hex", mydir, "YD8008");
+						hexFilen = string.Format("{0}{1}-B.hex", mydir, Program.SolriRo);
+						eepFilen = string.Format("{0}{1}-B.eep.hex", mydir, Program.SolriRo);
 
 						p.StartInfo.Arguments = string.Format("-p attiny3224 -c solriro -P\\\\.\\{0} -b 9600 -V -D -Uflash:w:\"{1}\":i -Ueeprom:w:\"{2}\":i",
 													 portName, hexFilen, eepFilen);
@@ -1653,7 +1653,7 @@ namespace SolriRo
 									if (!p.HasExited)
 										p.Kill();
 
-									MessageBox.Show("Update took too long ( more than " + (FWUpdater == ProgrammerType.SAMD ? "240" : "120") + " seconds ), \n\nterminated " + p.StartInfo.FileName, "YD8008", MessageBoxButtons.OK, MessageBoxIcon.Error);
+									MessageBox.Show("Update took too long ( more than " + (FWUpdater == ProgrammerType.SAMD ? "240" : "120") + " seconds ), \n\nterminated " + p.StartInfo.FileName, Program.SolriRo, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 									updateFirmware_Button.Enabled = true;
 									isSilentUpdate = false;
@@ -1676,7 +1676,7 @@ namespace SolriRo
 								if (!silent)
 								{
 									AppendProgramUpdateStatus("Firmware Update failed !");
-									MessageBox.Show(SolriRo.SolriRo_Properties.Resources.FIRMWARE_UPDATE_FAIL, "YD8008", MessageBoxButtons.OK, MessageBoxIcon.Error);
+									MessageBox.Show(SolriRo.SolriRo_Properties.Resources.FIRMWARE_UPDATE_FAIL, Program.SolriRo, MessageBoxButtons.OK, MessageBoxIcon.Error);
 								}
 							}
 							else
@@ -1690,18 +1690,18 @@ namespace SolriRo
 							}
 						}
 						else
-							MessageBox.Show("Could not start updater:\n\n" + p.StartInfo.FileName, "YD8008", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							MessageBox.Show("Could not start updater:\n\n" + p.StartInfo.FileName, Program.SolriRo, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 					catch (Exception exp)
 					{
-						MessageBox.Show("Could not start updater:\n\n" + p.StartInfo.FileName + "\n\nReason: " + exp.Message, string.Format( "YD8008", "YD8008" ), MessageBoxButtons.OK, MessageBoxIcon.Error);
+						MessageBox.Show("Could not start updater:\n\n" + p.StartInfo.FileName + "\n\nReason: " + exp.Message, string.Format( Program.SolriRo, Program.SolriRo ), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 				else
-					MessageBox.Show(string.Format(SolriRo.SolriRo_Properties.Resources.COULD_NOT_FIND_FILE, FWUpdater == ProgrammerType.SAMD ? binFilen : hexFilen, FWUpdater == ProgrammerType.SAMD ? string.Empty : eepFilen), string.Format( "YD8008", "YD8008" ), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(string.Format(SolriRo.SolriRo_Properties.Resources.COULD_NOT_FIND_FILE, FWUpdater == ProgrammerType.SAMD ? binFilen : hexFilen, FWUpdater == ProgrammerType.SAMD ? string.Empty : eepFilen), string.Format( Program.SolriRo, Program.SolriRo ), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			else
-				MessageBox.Show(SolriRo.SolriRo_Properties.Resources.COULD_NOT_COMMUNICATE + " YD8008@" + CommandStation.Instance.COMPortName, "YD8008", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(SolriRo.SolriRo_Properties.Resources.COULD_NOT_COMMUNICATE + " " + Program.SolriRo + "@" + CommandStation.Instance.COMPortName, Program.SolriRo, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 			// The port is reopened after any outcome. Settings are imported only after a
 			// successful update with an export file.
@@ -1911,7 +1911,7 @@ namespace SolriRo
 
 		private void productMenuStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
 		{
-			// For "YD8008-B" this sets ProductNumber "8008" and Revision "B".
+			// For "YD8248-B" this sets ProductNumber "8248" and Revision "B".
 			CommandStation.Instance.ProductNumber = e.ClickedItem.Text.Substring(2, 4);
 			SetProductText(null);
 			CommandStation.Instance.Revision = e.ClickedItem.Text.Substring(e.ClickedItem.Text.Length - 1);
@@ -1923,7 +1923,7 @@ namespace SolriRo
 		private void productMenuStrip_Opening(object sender, CancelEventArgs e)
 		{
 			foreach (ToolStripMenuItem item in productMenuStrip.Items)
-				if (item.Text == "YD8008")
+				if (item.Text == Program.SolriRo)
 				{
 					item.Select();
 					break;
@@ -1936,7 +1936,7 @@ namespace SolriRo
 		/// </summary>
 		public bool FactoryReset(bool silent = false)
 		{
-			if (silent || MessageBox.Show(string.Format(SolriRo.SolriRo_Properties.Resources.SURE_TO_FACTORY_RESET, "YD8008"), "YD8008", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+			if (silent || MessageBox.Show(string.Format(SolriRo.SolriRo_Properties.Resources.SURE_TO_FACTORY_RESET, Program.SolriRo), Program.SolriRo, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
 				CommandStation.Instance.WriteCOMPort( CommandStation.Instance.CommandSet + "U:R:" + CommandStation.Instance.SerialNumber + ( string.IsNullOrEmpty( CommandStation.Instance.SerialSuffix ) ? "" : " " + CommandStation.Instance.SerialSuffix ), "[DEM]" );
 				CommandStation.Delay( 500 );
@@ -1967,9 +1967,9 @@ namespace SolriRo
 
 			if (string.IsNullOrEmpty( CommandStation.Instance.Revision ) )
             {
-				ToolStripMenuItem productItem1 = new ToolStripMenuItem("YD8008-A");
+				ToolStripMenuItem productItem1 = new ToolStripMenuItem(Program.SolriRo + "-A");
 				productMenuStrip.Items.Add(productItem1);
-				ToolStripMenuItem productItem2 = new ToolStripMenuItem("YD8008-B");
+				ToolStripMenuItem productItem2 = new ToolStripMenuItem(Program.SolriRo + "-B");
 				productMenuStrip.Items.Add(productItem2);
 
 				updateFirmware_Button.DrawSplit = false;

@@ -9,6 +9,7 @@ namespace SolriRo
 	public class AspectsXML
 	{
 		public Decoders Decoder { get; set; }
+		public Switch_Device Device { get; set; }
 		public List<AspectConfig> Aspects { get; set; }
 	}
 }

@@ -11,9 +11,9 @@ namespace SolriRo
   static class Program
   {
     public static string ConfigName = null;
-    public static string SolriRo = "YD7432";
+    public static string SolriRo = "YD8248";
     public static RegistryKey ModuleKey = Registry.CurrentUser.OpenSubKey("Software\\SolriRo\\" + SolriRo, true);
-    public static Image ConfigImage = SolriRo_Properties.Resources.YD7432_Small;
+    public static Image ConfigImage = SolriRo_Properties.Resources.YD8248_Small;
 
     public static bool SupportedLanguage(CultureInfo ci)
     {

@@ -84,7 +84,7 @@ namespace SolriRo
 	
 		// The base match is 6 characters. Each following character that is neither space nor dash
 		// extends it by one, up to 8. For example, "???-DR6000X" matches "DR6000X".
-		int len = Math.Min(6, "YD8044".Length);
+		int len = Math.Min(6, Program.SolriRo.Length);
 		// "???-DR6000"
 		if (posYD+len < textIn.Length) {
 			if (textIn[posYD+len] != ' ' && textIn[posYD+len] != '-') 
@@ -95,7 +95,7 @@ namespace SolriRo
 			}
 		}
 		// String.Replace swaps every occurrence of the matched text, not only the one found.
-		textIn = textIn.Replace(textIn.Substring(posYD, len), "YD8044");
+		textIn = textIn.Replace(textIn.Substring(posYD, len), Program.SolriRo);
 
 		return textIn;
 	}
@@ -189,7 +189,7 @@ namespace SolriRo
 	public static void ShowPDF(string pdfFile = null)
 	{
         	if (pdfFile == null) 
-        		pdfFile = "YD8044";
+        		pdfFile = Program.SolriRo;
 		var localization = Thread.CurrentThread.CurrentUICulture.Name;
 	 	// Keeps only the language part. For example, "de-DE" becomes "de".
 	 	if (localization.IndexOf('-')!= -1) localization = localization.Substring(0,localization.IndexOf('-'));
@@ -238,7 +238,7 @@ namespace SolriRo
 	{
 		string url = "http://www.solriro.example";
  		if (product == null) 
-        		product = "YD8044";
+        		product = Program.SolriRo;
 		// Null means the default product. An empty or whitespace product opens the site's home
 		// page.
 		if (!String.IsNullOrWhiteSpace(product))
@@ -252,7 +252,7 @@ namespace SolriRo
 	 	if (localization.IndexOf('-')!= -1) localization = localization.Substring(0,localization.IndexOf('-'));
 		string url = "http://www.solriro.example";
  		if (product == null) 
-        		product = "YD8044";
+        		product = Program.SolriRo;
 		if (!String.IsNullOrWhiteSpace(product))
 			url += "/manuals/" + product + ".Konfig."+localization+"/index.html?page="+page;
 		return url;		

@@ -345,7 +345,7 @@ namespace SolriRo
             for (int i = devicesDataGridView.SelectedCells[0].RowIndex + 1; i != CommandStation.Instance.swdec.Devices.Count; i++)
             {
                 Switch_Device device = CommandStation.Instance.swdec.Devices[i];
-                device.FirstAddress = nextFirstAddr + (CommandStation.Instance.swdec.DecodeMode == DecoderMode.TurnoutDecoder ? 1 : nextAddr);
+                device.FirstAddress = nextFirstAddr + (CommandStation.Instance.swdec.DecodeMode == DecodeMode.Aspect ? 1 : nextAddr);
                 nextFirstAddr = device.FirstAddress;
                 nextAddr = device.Addresses;
             }
@@ -384,10 +384,10 @@ namespace SolriRo
         private void DoEditDevice(int row)
         {
             Switch_Device newDevice = new Switch_Device();
-            newDevice.CopyFrom(devicesBindingSource[row]);
+            newDevice.CopyFrom(devicesBindingSource[row] as Switch_Device);
             if (new Device_Props(newDevice, new ButtonPanelConfig(), (row > 0 ? devicesBindingSource[row - 1] as Switch_Device : null), false).ShowDialog(this) == DialogResult.OK)
             {
-                devicesBindingSource[row].CopyFrom(newDevice);
+                (devicesBindingSource[row] as Switch_Device).CopyFrom(newDevice);
                 Switch_Device mydevice = devicesBindingSource[row] as Switch_Device;
                 try
                 {

@@ -977,7 +977,7 @@ namespace SolriRo
             // 
             resources.ApplyResources(this.blank, "blank");
             this.blank.BackColor = System.Drawing.Color.Transparent;
-            this.blank.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.switchDeviceBindingSource, "Blank", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.blank.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.switchDeviceBindingSource, "Blank", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.blank.FlatAppearance.BorderSize = 0;
             this.blank.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.blank.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -1025,7 +1025,7 @@ namespace SolriRo
             // 
             resources.ApplyResources(this.noinit, "noinit");
             this.noinit.BackColor = System.Drawing.Color.Transparent;
-            this.noinit.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.switchDeviceBindingSource, "NoInit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.noinit.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.switchDeviceBindingSource, "NoInit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.noinit.FlatAppearance.BorderSize = 0;
             this.noinit.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.noinit.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -1092,7 +1092,7 @@ namespace SolriRo
             // 
             resources.ApplyResources(this.limit, "limit");
             this.limit.BackColor = System.Drawing.Color.Transparent;
-            this.limit.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.switchDeviceBindingSource, "Limit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.limit.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.switchDeviceBindingSource, "Limit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.limit.FlatAppearance.BorderSize = 0;
             this.limit.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.limit.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -1108,7 +1108,7 @@ namespace SolriRo
             // 
             resources.ApplyResources(this.fade, "fade");
             this.fade.BackColor = System.Drawing.Color.Transparent;
-            this.fade.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.switchDeviceBindingSource, "Fade", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fade.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.switchDeviceBindingSource, "Fade", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fade.FlatAppearance.BorderSize = 0;
             this.fade.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.fade.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -171,6 +171,11 @@ namespace SolriRo
                 CommandStation.Instance.WriteCOMPort("YD.Q:C", "[DEM]");
         }
 
+        public void Instance_SerialVariantChanged(string variant)
+        {
+            // The YD8248 has no serial variant to act on.
+        }
+
         public bool ExportSettings(bool prompt = true, string filename = null)
         {
             // Only an interactive export reads the settings back from the module first. A silent
@@ -266,6 +271,7 @@ namespace SolriRo
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            BindingFollower.Follow(this);
 
             // orgSize is the reference for double-click scaling. It must be captured before
             // anything resizes the form.

@@ -78,9 +78,9 @@ namespace SolriRo
                 CommandStation.Delay(50);
                 // In DecoderID mode the address count is always sent as 1.
                 CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "C:DEV:" + (i + 1).ToString() +
-                    " FA " + swdec.Devices[i].FirstAddress.ToString() + "." + (swdec.DecodeMode == YD8116.DecodeMode.DecoderID ? 1 : swdec.Devices[i].Addresses).ToString(), "[DEM]");
+                    " FA " + swdec.Devices[i].FirstAddress.ToString() + "." + (swdec.DecodeMode == DecodeMode.Aspect ? 1 : swdec.Devices[i].Addresses).ToString(), "[DEM]");
                 if (!CommandStation.Instance.IsDemo) CommandStation.Instance.Log(CommandStation.Instance.CommandSet + "C:DEV:" + (i + 1).ToString() +
-                    " FA " + swdec.Devices[i].FirstAddress.ToString() + "." + (swdec.DecodeMode == YD8116.DecodeMode.DecoderID ? 1 : swdec.Devices[i].Addresses).ToString());
+                    " FA " + swdec.Devices[i].FirstAddress.ToString() + "." + (swdec.DecodeMode == DecodeMode.Aspect ? 1 : swdec.Devices[i].Addresses).ToString());
                 CommandStation.Delay(50);
                 // First output is sent zero-based, followed by six 1/0 flags in this fixed order.
                 CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "C:DEV:" + (i + 1).ToString() +

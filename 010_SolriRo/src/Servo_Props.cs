@@ -843,7 +843,7 @@ namespace SolriRo
             // 
             this.inertialCheck.Appearance = System.Windows.Forms.Appearance.Button;
             this.inertialCheck.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.inertialCheck.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.servoBindingSource, "Inertial", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.inertialCheck.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.servoBindingSource, "Inertial", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.inertialCheck.FlatAppearance.BorderSize = 0;
             this.inertialCheck.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.inertialCheck.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -1048,7 +1048,7 @@ namespace SolriRo
             // 
             this.analogInput.Appearance = System.Windows.Forms.Appearance.Button;
             this.analogInput.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.analogInput.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.servoBindingSource, "AnalogControl", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.analogInput.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.servoBindingSource, "AnalogControl", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.analogInput.FlatAppearance.BorderSize = 0;
             this.analogInput.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.analogInput.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

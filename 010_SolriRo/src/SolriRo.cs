@@ -39,6 +39,7 @@ namespace SolriRo
         Turnouts     = 0,
         AspectNumber = 1,
         Images       = 2,
+        ClosedThrown = Turnouts,
     }
 
     public static class User32
@@ -83,7 +84,7 @@ namespace SolriRo
               int Y,                      // vertical position
               int cx,                     // width
               int cy,                     // height
-              int uFlags);                // window positioning flags 
+              uint uFlags);               // window positioning flags 
         #endregion SystemMetrics
     }
 

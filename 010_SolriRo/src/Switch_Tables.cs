@@ -945,6 +945,31 @@ namespace SolriRo
             _Blank = true;
         }
 
+        /// <summary>
+        /// Copies every setting and the aspects (with their image names) from other. DeviceImage
+        /// is not copied: the callers set it afterwards.
+        /// </summary>
+        public void CopyFrom(Switch_Device other)
+        {
+            DeviceID = other.DeviceID;
+            BlinksPerMinute = other.BlinksPerMinute;
+            FirstAddress = other.FirstAddress;
+            Addresses = other.Addresses;
+            FirstOutput = other.FirstOutput;
+            Outputs = other.Outputs;
+            Blank = other.Blank;
+            Fade = other.Fade;
+            Limit = other.Limit;
+            Dark = other.Dark;
+            DarkAspect = other.DarkAspect;
+            NoInit = other.NoInit;
+            HasDefault = other.HasDefault;
+            DefaultAspect = other.DefaultAspect;
+            AspectMapIndex = other.AspectMapIndex;
+            Aspects = other.Aspects.ConvertAll(a => new Switch_Aspect(a) { SteadyImage = a.SteadyImage, BlinkOffImage = a.BlinkOffImage, BlinkOnImage = a.BlinkOnImage });
+            DarkAspects = new List<int>(other.DarkAspects);
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
         private T NotifyPropertyChanged<T>(ref T setval, T newval, String info)
         {

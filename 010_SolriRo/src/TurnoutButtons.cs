@@ -125,6 +125,22 @@ namespace SolriRo
             }
         }
 
+        /// <summary>
+        /// State and polarity of a linked turnout, as bound by the reverser page; only kept.
+        /// </summary>
+        public int StateDisplay { get; set; }
+        public int StateDisplayAlt { get; set; }
+
+        /// <summary>
+        /// The form's tooltip text for the buttons, which cover the control.
+        /// </summary>
+        public void SetToolTip(string text)
+        {
+            ToolTip toolTip = new ToolTip();
+            foreach (Control c in Controls)
+                toolTip.SetToolTip(c, text);
+        }
+
         private List<AspectConfig> _aspects = new List<AspectConfig>();
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

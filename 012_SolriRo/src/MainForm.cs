@@ -86,7 +86,7 @@ namespace SolriRo
 
             public void ShowInfo()
             {
-                new Shortcut_Props(name, path, workdir, ImageList.Images[ImageIndex]).ShowDialog();
+                new Shortcut_Props(name, path, workdir, ImageList.Images[ImageIndex], Cursor.Position).ShowDialog();
             }
         }
 

@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+using Xunit;
+
+// The program's forms share one CommandStation: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SolriRo.Tests
+{
+	public class StartTests
+	{
+		[Fact]
+		public void MainWindowComesUpInDemoModeWithoutASettingForAModule()
+		{
+			Program.ModuleKey?.DeleteValue("Connection", false);
+			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
+			CommandStation.Instance.COMPortName = "";
+
+			// as Program.Main creates it
+			using (Module_Main main = new Module_Main())
+			{
+				main.Show();
+				Application.DoEvents();
+
+				Assert.True(CommandStation.Instance.IsDemo);
+				Assert.Equal("DEMO", main.Text);
+				Assert.Contains(SolriRo_Properties.Resources.RUNNING_IN_DEMO, CommandStation.Instance.GetLog());
+			}
+		}
+	}
+}
