@@ -7,7 +7,8 @@ namespace SolriRo
     /// <summary>
     /// Mono's Binding follows only "&lt;Name&gt;Changed" events, not the INotifyPropertyChanged
     /// items of a BindingSource, so a model change would not reach its controls. Follow makes
-    /// every binding under a form read its value again when its item reports that property.
+    /// every binding under a form that updates its control read its value again when its item
+    /// reports that property.
     /// </summary>
     public static class BindingFollower
     {
@@ -27,7 +28,7 @@ namespace SolriRo
                     if (e.ListChangedType != ListChangedType.ItemChanged)
                         return;
                     foreach (Binding b in bindings)
-                        if (b.DataSource == source && (e.PropertyDescriptor == null || b.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name))
+                        if (b.DataSource == source && b.ControlUpdateMode == ControlUpdateMode.OnPropertyChanged && (e.PropertyDescriptor == null || b.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name))
                             b.ReadValue();
                 };
             }

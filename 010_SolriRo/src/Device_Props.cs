@@ -65,7 +65,9 @@ namespace SolriRo
 			Config = panelConfig;
 			Device = panelDevice;
 			PrevDevice = prevDevice;
-			// Each binding source holds just this one object.
+			// Each binding source holds just this one object. Mono resolves the DataMember "Aspects"
+			// only against an item, so the grid gets the list itself.
+			aspectsBindingSource.DataSource = panelConfig.Aspects;
 			buttonPanelConfigBindingSource.Add(panelConfig);
 			switchDeviceBindingSource.Add(panelDevice);
 			// Dark aspects need a preceding device; without one the button stays disabled and
@@ -595,7 +597,7 @@ namespace SolriRo
    {
     DarkAspectsButton.Text = string.Format(darkAspectsFormat, "--");
     Device.DarkAspect = -1;
-    aspectsBindingSource.ResetBindings(false);
+    ResetAspectBindings();
    }
    else
    {

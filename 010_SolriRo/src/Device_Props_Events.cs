@@ -150,7 +150,7 @@ namespace SolriRo {
       // Unchecked stores -1, meaning no dark aspect. The number comes from the aspect in column 0,
       // not the row position.
       Device.DarkAspect = darkAspectToolStripMenuItem.Checked ? int.Parse(aspectsGrid.Rows[rowIndex].Cells[0].Value.ToString()) : -1;
-      aspectsBindingSource.ResetBindings(false);
+      ResetAspectBindings();
       aspectsGrid.Refresh(); // repaint
       IsDirty = true;
     }
@@ -159,7 +159,7 @@ namespace SolriRo {
       var rowIndex = aspectsGrid.SelectedCells[0].RowIndex;
       // HasDefault is true exactly when a default aspect number other than -1 was stored.
       Device.HasDefault = (Device.DefaultAspect = defaultAspectToolStripMenuItem.Checked ? int.Parse(aspectsGrid.Rows[rowIndex].Cells[0].Value.ToString()) : -1) != -1;
-      aspectsBindingSource.ResetBindings(false);
+      ResetAspectBindings();
       aspectsGrid.Refresh(); // repaint
       IsDirty = true;
     }
@@ -380,7 +380,7 @@ namespace SolriRo {
             Config.Aspects[switchX].BlinkOnImage = impAspects.Aspects[switchX].BlinkOnImage;
             Config.Aspects[switchX].BlinkOffImage = impAspects.Aspects[switchX].BlinkOffImage;
           }
-          aspectsBindingSource.ResetBindings(false);
+          ResetAspectBindings();
           IsAspectsDirty = IsDirty = true;
         }
         catch (Exception ex)
@@ -412,7 +412,7 @@ namespace SolriRo {
         aspectsGrid.Columns[col].Visible = col <= outputs.Value;
         aspectsGrid.Columns[col].HeaderText = "Out " + (firstOutput.Value + col - 1);
       }
-      aspectsBindingSource.ResetBindings(false);
+      ResetAspectBindings();
       int width;
       // Example: 8 outputs gives initialWidth + 200. Four outputs or fewer keep the initial width.
       if (this.outputs.Value <= 4)
@@ -502,7 +502,7 @@ namespace SolriRo {
       switchDeviceBindingSource.ResetBindings(false);
       // The table now uses the imported aspect list itself, and the previous rows are discarded.
       Config.Aspects = impAspects.Aspects;
-      aspectsBindingSource.ResetBindings(false);
+      ResetAspectBindings();
       IsDirty = true; // set Apply button on
     }
 

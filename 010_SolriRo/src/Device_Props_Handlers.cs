@@ -170,6 +170,16 @@ namespace SolriRo {
         e.ToolTipSize = toolTipImage.Size;
     }
 
+    /// <summary>
+    /// The aspects list is changed in place and the grid rebuilt. Mono's grid takes its new-row
+    /// line for a row the user added while it rebuilds, so that line is off meanwhile.
+    /// </summary>
+    private void ResetAspectBindings() {
+      aspectsGrid.AllowUserToAddRows = false;
+      aspectsBindingSource.ResetBindings(false);
+      aspectsGrid.AllowUserToAddRows = true;
+    }
+
     private void ImageToolTip_Draw(object sender, DrawToolTipEventArgs e) {
       e.DrawBackground();
       if (toolTipImage != null)
