@@ -1542,15 +1542,16 @@ namespace SolriRo
 			string binFilen = string.Format("{0}{1}.bin", mydir, Program.SolriRo);
 
 			// The default value of each .Current key is the sound file path from the user's sound
-			// scheme.
+			// scheme. A registry without the scheme (Mono's) leaves the sounds empty; Mono's
+			// SoundPlayer refuses null.
 			RegistryKey deviceDisconnect = Registry.CurrentUser.OpenSubKey(@"AppEvents\Schemes\Apps\.Default\DeviceDisconnect\.Current", false);
-			SoundPlayer disconnect = new SoundPlayer((string)deviceDisconnect.GetValue(null));
+			SoundPlayer disconnect = new SoundPlayer((string)deviceDisconnect?.GetValue(null) ?? "");
 
 			RegistryKey deviceConnect = Registry.CurrentUser.OpenSubKey(@"AppEvents\Schemes\Apps\.Default\DeviceConnect\.Current", false);
-			SoundPlayer connect = new SoundPlayer((string)deviceConnect.GetValue(null));
+			SoundPlayer connect = new SoundPlayer((string)deviceConnect?.GetValue(null) ?? "");
 
-			deviceDisconnect.Close();
-			deviceConnect.Close();
+			deviceDisconnect?.Close();
+			deviceConnect?.Close();
 
 			// Continues when bootloading, when no port is known, or when the U:F request was sent.
 			// The request carries the serial and, if set, a space and the suffix, e.g.

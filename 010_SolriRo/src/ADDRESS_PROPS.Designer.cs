@@ -71,6 +71,8 @@ namespace SolriRo
             AspectPicker.ItemClicked += AspectPicker_ItemClicked;
 
             switchDecoderBindingSource.Add(CommandStation.Instance.swdec);
+            // Mono does not resolve the DataMember "Devices" through the chained binding source.
+            devicesBindingSource.DataSource = CommandStation.Instance.swdec.Devices;
             CommandStation.Instance.AspectChanged += Instance_AspectChanged;
             CommandStation.Instance.swdec.ConfigCompleted += Swdec_ConfigCompleted;
         }

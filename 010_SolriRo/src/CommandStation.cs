@@ -128,6 +128,8 @@ namespace SolriRo
 
             CopyValues(dcc, from.dcc);
             CopyValues(cdu, from.cdu);
+            // the other versions' models: no form of this window is bound to them
+            sol = from.sol; rc = from.rc; rev = from.rev; rbus = from.rbus; ext88 = from.ext88; s16 = from.s16; lnet = from.lnet;
 
             swdec.CollectDecoder();
             swdec.ConfigComplete();
@@ -496,7 +498,6 @@ namespace SolriRo
                     byte[] data = Encoding.ASCII.GetBytes(cmd + "\r\n");
                     lock (s)
                         s.Write(data, 0, data.Length);
-                    Log(tag + " " + cmd);
                     return true;
                 }
                 catch (Exception ex)
@@ -591,7 +592,7 @@ namespace SolriRo
                     ParseTurnout(t);
                 else if (head.StartsWith("C:"))
                     ParseConfig(head.Split(':'), Values(t));
-                else if (!head.StartsWith("Q:") && head != "Y:P")
+                else if (!head.StartsWith("Q:") && !head.StartsWith("U:") && head != "Y:P")
                     throw new FormatException("unknown");
             }
             catch (Exception ex)

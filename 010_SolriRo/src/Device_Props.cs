@@ -68,6 +68,8 @@ namespace SolriRo
 			// Each binding source holds just this one object. Mono resolves the DataMember "Aspects"
 			// only against an item, so the grid gets the list itself.
 			aspectsBindingSource.DataSource = panelConfig.Aspects;
+			// Mono's grid raises no DataBindingComplete (which pads the attributes) for a row added by the user.
+			aspectsBindingSource.ListChanged += (sender, e) => EnsureAttributes();
 			buttonPanelConfigBindingSource.Add(panelConfig);
 			switchDeviceBindingSource.Add(panelDevice);
 			// Dark aspects need a preceding device; without one the button stays disabled and

@@ -177,6 +177,7 @@ namespace SolriRo {
     private void insertRowToolStripMenuItem_Click(object sender, EventArgs e) {
       var rowIndex = aspectsGrid.SelectedCells[0].RowIndex;
       aspectsBindingSource.Insert(rowIndex, new AspectConfig());
+      ResetAspectBindings(); // Mono's grid appends an inserted item and leaves its unbound cells empty
       aspectsGrid.Rows[rowIndex].Selected = true;
       aspectsGrid.Rows[rowIndex].Cells[0].Selected = true;
       IsAspectsDirty = IsDirty = true;
@@ -189,6 +190,7 @@ namespace SolriRo {
       var aspConf = aspectsBindingSource[rowIndex - 1];
       aspectsBindingSource.RemoveAt(rowIndex - 1);
       aspectsBindingSource.Insert(rowIndex, aspConf);
+      ResetAspectBindings(); // Mono's grid appends an inserted item and leaves its unbound cells empty
       aspectsGrid.Rows[rowIndex - 1].Selected = true;
       aspectsGrid.Rows[rowIndex - 1].Cells[0].Selected = true;
       IsAspectsDirty = IsDirty = true;
@@ -201,6 +203,7 @@ namespace SolriRo {
       var aspConf = aspectsBindingSource[rowIndex];
       aspectsBindingSource.RemoveAt(rowIndex);
       aspectsBindingSource.Insert(rowIndex + 1, aspConf);
+      ResetAspectBindings(); // Mono's grid appends an inserted item and leaves its unbound cells empty
       aspectsGrid.Rows[rowIndex + 1].Selected = true;
       aspectsGrid.Rows[rowIndex + 1].Cells[0].Selected = true;
       IsAspectsDirty = IsDirty = true;
@@ -214,8 +217,8 @@ namespace SolriRo {
       }
       else {
         aspectsGrid.ClearSelection();
-        // Header clicks report index -1, so indices are clamped to 0.
-        aspectsGrid.Rows[Math.Max(0, e.RowIndex)].Selected = true;
+        // Header clicks report index -1, so indices are clamped to 0. No row selection: Mono would
+        // select every cell of the row, and the menus act on the first selected cell.
         aspectsGrid.Rows[Math.Max(0, e.RowIndex)].Cells[Math.Max(0, e.ColumnIndex)].Selected = true;
       }
     }

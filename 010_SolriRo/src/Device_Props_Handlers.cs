@@ -178,6 +178,8 @@ namespace SolriRo {
       aspectsGrid.AllowUserToAddRows = false;
       aspectsBindingSource.ResetBindings(false);
       aspectsGrid.AllowUserToAddRows = true;
+      // Mono's grid raises DataBindingComplete only when it binds, not when its list is reset.
+      aspectsGrid_DataBindingComplete(aspectsGrid, new DataGridViewBindingCompleteEventArgs(ListChangedType.Reset));
     }
 
     private void ImageToolTip_Draw(object sender, DrawToolTipEventArgs e) {

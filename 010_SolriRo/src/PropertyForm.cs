@@ -215,9 +215,12 @@ namespace SolriRo
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            BindingFollower.Follow(this);
             // The settings fill what the buttons leave free, whatever order the subclass
             // designer left the two panels in.
             Controls.SetChildIndex(Content_Panel, 0);
+            // Mono drops the layout a subclass designer's MainGroup.ResumeLayout(false) leaves pending
+            MainGroup.PerformLayout();
             Utils.HookupControlValueChanged(this, PropertyForm_ControlValueChanged, TheTooltip);
             Apply_Button.Visible = hasApplyButton;
             IsDirty = false;

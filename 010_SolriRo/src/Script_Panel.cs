@@ -5,9 +5,10 @@ namespace SolriRo
 {
     /// <summary>
     /// The Scripting page of Module_Props: a plain editor for a script text. Nothing sends or
-    /// stores the script.
+    /// stores the script. A Panel, not a plain Control: on Mono a plain Control lets its multiline
+    /// TextBox shrink to one line.
     /// </summary>
-    public class Script_Panel : Control
+    public class Script_Panel : Panel
     {
         private TextBox scriptText;
 

@@ -271,6 +271,9 @@ namespace SolriRo
     protected override void OnCreateControl()
     {
       base.OnCreateControl();
+      // Mono: the binding context does not reach this box in its tab page, so its bindings are
+      // never attached to the servo; raising the change here attaches them.
+      OnBindingContextChanged(EventArgs.Empty);
       _rotationTimer = new FastTimer();
       _rotationTimer.Resolution = 1;
       _rotationTimer.Mode = FastTimerMode.Periodic;

@@ -180,7 +180,7 @@ namespace SolriRo
         const int SIZEOF_DEVICE = 0x07;
         const int SIZEOF_MAPPING = 0x01;
         const int SIZEOF_ASPECT = 0x03;
-        public const int MAX_OUTPUTS = 8;
+        public const int MAX_OUTPUTS = 16;
         
         /// <summary>
         /// Compress all aspects define for each device into structures for data transfer
@@ -428,8 +428,8 @@ namespace SolriRo
                         string.Format(SolriRo.YD8116.Resources.Resources.OUTPUT_OVERFLOW, Devices[t].FirstOutput, 
                         Devices[t].FirstOutput+Devices[t].Outputs-1, Devices[t].FirstOutput, 
                         Devices[t].FirstOutput+MAX_OUTPUTS+1-Devices[t].FirstOutput-1), "YD8248");
-                    // The device is clipped to fit. For example, FirstOutput 7 with 4 outputs ends
-                    // at 10, which is past 8, so Outputs becomes 2.
+                    // The device is clipped to fit. For example, FirstOutput 15 with 4 outputs ends
+                    // at 18, which is past 16, so Outputs becomes 2.
                     Devices[t].Outputs = MAX_OUTPUTS + 1 - Devices[t].FirstOutput;
                 }
                 else if( Devices[t].FirstOutput > MAX_OUTPUTS )

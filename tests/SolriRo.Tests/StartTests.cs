@@ -11,16 +11,11 @@ namespace SolriRo.Tests
 		[Fact]
 		public void MainWindowComesUpInDemoModeWithoutASettingForAModule()
 		{
-			Program.ModuleKey?.DeleteValue("Connection", false);
 			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
 			CommandStation.Instance.COMPortName = "";
 
-			// as Program.Main creates it
-			using (Module_Main main = new Module_Main())
+			using (Module_Main main = TestProgram.NewMain())
 			{
-				main.Show();
-				Application.DoEvents();
-
 				Assert.True(CommandStation.Instance.IsDemo);
 				Assert.Equal("DEMO", main.Text);
 				Assert.Contains(SolriRo_Properties.Resources.RUNNING_IN_DEMO, CommandStation.Instance.GetLog());
