@@ -741,7 +741,8 @@ namespace SolriRo
                     Switch_Aspect a = swdec.Aspects[idx];
                     a.Aspect = x[0];
                     a.Attributes.Clear();
-                    for (int bit = 0; bit < SwitchDecoder.MAX_OUTPUTS; bit++)
+                    // one bit of lo and hi per output of the device, at most 8 (Out1..Out8)
+                    for (int bit = 0; bit < 8; bit++)
                         a.Attributes.Add((AspectAttribute)(((x[1] >> bit) & 1) | (((x[2] >> bit) & 1) << 1)));
                     cfgReceived++;
                     CheckConfig();
