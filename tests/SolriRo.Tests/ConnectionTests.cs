@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
+using static SolriRo.Tests.TestProgram;
 
 namespace SolriRo.Tests
 {
@@ -36,12 +37,6 @@ namespace SolriRo.Tests
 			cs.SelfParse = true;
 			main = TestProgram.NewMain();
 			cs.ConnectVia = CommandStation.ConnectionVia.Network;
-		}
-
-		private static void WaitFor(Func<bool> done)
-		{
-			for (int start = Environment.TickCount; !done() && Environment.TickCount - start < 5000; Thread.Sleep(10))
-				Application.DoEvents();
 		}
 
 		private static string Xml(object model)

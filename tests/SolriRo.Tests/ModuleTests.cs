@@ -7,21 +7,12 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static SolriRo.Tests.TestProgram;
 
 namespace SolriRo.Tests
 {
 	public class ModuleTests
 	{
-		static T Field<T>(object o, string name)
-		{
-			return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(o);
-		}
-
-		static void Call(object o, string name, params object[] args)
-		{
-			o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
-		}
-
 		// as Program.Main creates it (the key as Main creates it on a first run), in demo mode
 		static Module_Main NewMain(bool logVisible = false)
 		{
@@ -35,7 +26,7 @@ namespace SolriRo.Tests
 		static Form Open(Module_Main main, string label)
 		{
 			HoverLabel hl = Field<HoverLabel>(main, label);
-			typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(hl, new object[] { EventArgs.Empty });
+			Click(hl);
 			Application.DoEvents();
 			return hl.ClickForm;
 		}

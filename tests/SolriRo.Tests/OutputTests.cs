@@ -5,33 +5,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SolriRo.Tests.TestProgram;
 
 namespace SolriRo.Tests
 {
 	public class OutputTests
 	{
-		const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-		static T Field<T>(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(name, All);
-				if (f != null) return (T)f.GetValue(o);
-			}
-			throw new MissingFieldException(name);
-		}
-
-		static void Call(object o, string name, params object[] args)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				MethodInfo m = t.GetMethods(All).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
-				if (m != null) { m.Invoke(o, args); return; }
-			}
-			throw new MissingMethodException(name);
-		}
-
 		/// <summary>The main window as Program.Main creates it, in demo mode, with no devices.</summary>
 		static Module_Main Start()
 		{

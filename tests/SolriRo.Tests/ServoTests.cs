@@ -4,16 +4,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SolriRo.Tests.TestProgram;
 
 namespace SolriRo.Tests
 {
 	public class ServoTests
 	{
-		static T Field<T>(object o, string name)
-		{
-			return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-		}
-
 		// as Program.Main creates it, in demo mode
 		static Module_Main NewMain()
 		{
@@ -23,11 +19,6 @@ namespace SolriRo.Tests
 		}
 
 		// the user clicks a label of the main window
-		static void Click(Control label)
-		{
-			typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
-		}
-
 		// open() shows a modal T; a timer drives it and closes it, and its failure is rethrown here
 		static void Modal<T>(Action open, Action<T> drive) where T : Form
 		{
@@ -47,13 +38,6 @@ namespace SolriRo.Tests
 				open();
 			}
 			if (failure != null) throw failure;
-		}
-
-		static void WaitFor(Func<bool> done)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done() && watch.ElapsedMilliseconds < 10000)
-				Application.DoEvents();
 		}
 
 		[Fact]

@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -38,6 +40,43 @@ namespace SolriRo.Tests
 			main.Show();
 			Application.DoEvents();
 			return main;
+		}
+
+		const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+		/// <summary>A field of a form or control, as its designer code holds it.</summary>
+		public static T Field<T>(object o, string name)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, All);
+				if (f != null) return (T)f.GetValue(o);
+			}
+			throw new MissingFieldException(name);
+		}
+
+		/// <summary>Runs a handler or method of a form as its control would.</summary>
+		public static void Call(object o, string name, params object[] args)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				MethodInfo m = t.GetMethods(All).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
+				if (m != null) { m.Invoke(o, args); return; }
+			}
+			throw new MissingMethodException(name);
+		}
+
+		/// <summary>The user clicks the control.</summary>
+		public static void Click(Control control)
+		{
+			typeof(Control).GetMethod("OnClick", All).Invoke(control, new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>Pumps messages until done, 10 s at most.</summary>
+		public static void WaitFor(Func<bool> done)
+		{
+			for (int start = Environment.TickCount; !done() && Environment.TickCount - start < 10000; Thread.Sleep(10))
+				Application.DoEvents();
 		}
 
 		private static void Unsubscribe(object model, HashSet<object> seen)
