@@ -137,18 +137,25 @@ namespace SolriRo.Tests
 				TurnoutButtons signal = Field<OutputPanel[]>(main, "outputPanels")[0].turnoutButtons;
 				Assert.Equal(Modes.Images, signal.Mode);
 
+				// the picker's "Turnout buttons" view paints its buttons; their state comes from the (self-parsed) echo
+				Call(signal, "turnoutButtonsToolStripMenuItem_Click", signal, EventArgs.Empty);
+				foreach (string button in new[] { "Close_Button", "Throw_Button" }) // Mono's DrawToBitmap paints no child controls
+					using (Bitmap bitmap = new Bitmap(60, 70))
+						Field<RadioButton>(signal, button).DrawToBitmap(bitmap, new Rectangle(0, 0, 60, 70));
+				MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+				Call(signal, "Throw_Button_MouseDown", signal, left);
+				Assert.Equal(new object[] { "[DEM] YD.T: 0 /*", ThrownClosed.Thrown, OnOff.On }, new object[] { CommandStation.Instance.GetLog().Last(), signal.State, signal.Output });
+				Call(signal, "Throw_Button_MouseUp", signal, left);
+				Call(signal, "Close_Button_MouseDown", signal, left);
+				Call(signal, "Close_Button_MouseUp", signal, left);
+				Assert.Equal(new[] { "[DEM] YD.T: 0 //", "[DEM] YD.T: 0 |*", "[DEM] YD.T: 0 ||" }, CommandStation.Instance.GetLog().Skip(CommandStation.Instance.GetLog().Length - 3));
+				Assert.Equal(new object[] { ThrownClosed.Closed, OnOff.Off }, new object[] { signal.State, signal.Output });
+
 				Call(signal, "Aspect_Box_MouseDown", signal, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 				Call(signal, "AspectPicker_ItemClicked", signal.AspectPicker, new ToolStripItemClickedEventArgs(signal.AspectPicker.Items[1]));
 				signal.AspectPicker.Close();
 				Assert.Equal("[DEM] YD.T: 0 1", CommandStation.Instance.GetLog().Last());
 				Assert.Equal(1, signal.Aspect);
-
-				// output 6 has plain turnout buttons: the state comes from the (self-parsed) echo
-				TurnoutButtons turnout = Field<OutputPanel[]>(main, "outputPanels")[5].turnoutButtons;
-				Call(turnout, "Throw_Button_MouseDown", turnout, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-				Assert.Equal(new object[] { "[DEM] YD.T: 5 /*", ThrownClosed.Thrown, OnOff.On }, new object[] { CommandStation.Instance.GetLog().Last(), turnout.State, turnout.Output });
-				Call(turnout, "Throw_Button_MouseUp", turnout, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-				Assert.Equal(OnOff.Off, turnout.Output);
 			}
 		}
 

@@ -26,6 +26,7 @@ namespace SolriRo.Tests
 				{
 					Program.ModuleKey = Registry.CurrentUser.CreateSubKey("Software\\SolriRo\\" + Program.SolriRo);
 					Program.ModuleKey.SetValue("Language", "en");
+					Program.ModuleKey.Flush(); // the test host ends before Mono writes the key, and Program.Main needs its Language
 				}
 				return Program.ModuleKey;
 			}
