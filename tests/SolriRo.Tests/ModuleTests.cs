@@ -17,9 +17,7 @@ namespace SolriRo.Tests
 		static Module_Main NewMain(bool logVisible = false)
 		{
 			TestProgram.ModuleKey.SetValue("LoggingVisible", logVisible.ToString());
-			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
-			CommandStation.Instance.COMPortName = "";
-			return TestProgram.NewMain();
+			return TestProgram.NewDemoMain();
 		}
 
 		// the user clicks a label of the main window

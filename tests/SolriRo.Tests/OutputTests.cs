@@ -14,12 +14,10 @@ namespace SolriRo.Tests
 		/// <summary>The main window as Program.Main creates it, in demo mode, with no devices.</summary>
 		static Module_Main Start()
 		{
-			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
-			CommandStation.Instance.COMPortName = "";
 			CommandStation.Instance.swdec.Devices.Clear();
 			CommandStation.Instance.swdec.DecodeMode = DecodeMode.Trigger;
 			CommandStation.Instance.SelfParse = true;
-			return TestProgram.NewMain();
+			return TestProgram.NewDemoMain();
 		}
 
 		static Switch_Device Device(int id, int firstOutput, int firstAddress, int addresses)

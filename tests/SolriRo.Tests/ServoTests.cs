@@ -9,14 +9,6 @@ namespace SolriRo.Tests
 {
 	public class ServoTests
 	{
-		// as Program.Main creates it, in demo mode
-		static Module_Main NewMain()
-		{
-			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
-			CommandStation.Instance.COMPortName = "";
-			return TestProgram.NewMain();
-		}
-
 		// the user clicks a label of the main window
 		// open() shows a modal T; a timer drives it and closes it, and its failure is rethrown here
 		static void Modal<T>(Action open, Action<T> drive) where T : Form
@@ -44,7 +36,7 @@ namespace SolriRo.Tests
 		{
 			Servo servo = CommandStation.Instance.serdec.Servos[2];
 			servo.Bounce = false;
-			using (Module_Main main = NewMain())
+			using (Module_Main main = NewDemoMain())
 			{
 				HoverLabel label = Field<HoverLabel>(main, "servo_3_Label");
 				Click(label);
@@ -77,7 +69,7 @@ namespace SolriRo.Tests
 			Servo servo = CommandStation.Instance.serdec.Servos[3];
 			servo.ServoType = 45;
 			servo.Range = 90;
-			using (Module_Main main = NewMain())
+			using (Module_Main main = NewDemoMain())
 			{
 				HoverLabel label = Field<HoverLabel>(main, "servo_4_Label");
 				Click(label);
@@ -108,7 +100,7 @@ namespace SolriRo.Tests
 			config.OutputType = 0;
 			config.OutputVoltage = 0;
 			config.Relay_1 = config.Relay_2 = config.Relay_3 = config.Relay_4 = true;
-			using (Module_Main main = NewMain())
+			using (Module_Main main = NewDemoMain())
 			{
 				Modal<Switch_Props>(() => Click(Field<HoverLabel>(main, "c_4_Label")), form =>
 				{
@@ -141,7 +133,7 @@ namespace SolriRo.Tests
 			Relay_Device relay = CommandStation.Instance.serdec.Relays[1];
 			relay.OnTrigger = 0;
 			relay.OffTrigger = 1;
-			using (Module_Main main = NewMain())
+			using (Module_Main main = NewDemoMain())
 			{
 				Modal<Switch_Props>(() => Click(Field<HoverLabel>(main, "switch_2_Label")), switchForm =>
 					Modal<Relay_Props>(() => Field<Button>(switchForm, "relay_1_2").PerformClick(), form =>
@@ -174,7 +166,7 @@ namespace SolriRo.Tests
 		{
 			CommandStation.Instance.serdec.Switches[2].OutputType = 1;
 			CommandStation.Instance.serdec.Switches[2].Servo_4 = true;
-			using (Module_Main main = NewMain())
+			using (Module_Main main = NewDemoMain())
 			{
 				Modal<Switch_Props>(() => Click(Field<HoverLabel>(main, "switch_3_Label")), switchForm =>
 					Modal<Servo_Props>(() => Field<Button>(switchForm, "servo_2_2").PerformClick(), form =>

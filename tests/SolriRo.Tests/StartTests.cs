@@ -11,10 +11,7 @@ namespace SolriRo.Tests
 		[Fact]
 		public void MainWindowComesUpInDemoModeWithoutASettingForAModule()
 		{
-			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
-			CommandStation.Instance.COMPortName = "";
-
-			using (Module_Main main = TestProgram.NewMain())
+			using (Module_Main main = TestProgram.NewDemoMain())
 			{
 				Assert.True(CommandStation.Instance.IsDemo);
 				Assert.Equal("DEMO", main.Text);

@@ -43,6 +43,14 @@ namespace SolriRo.Tests
 			return main;
 		}
 
+		/// <summary>The main window with no module set up to connect to: it comes up in demo mode.</summary>
+		public static Module_Main NewDemoMain()
+		{
+			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
+			CommandStation.Instance.COMPortName = "";
+			return NewMain();
+		}
+
 		const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
 		/// <summary>A field of a form or control, as its designer code holds it.</summary>
