@@ -36,11 +36,27 @@ namespace SolriRo.Tests
 		public static Module_Main NewMain()
 		{
 			ModuleKey.DeleteValue("Connection", false);
+			StopClicks();
 			Module_Main main = new Module_Main();
-			main.Disposed += (sender, e) => Unsubscribe(CommandStation.Instance, new HashSet<object>());
+			main.Disposed += (sender, e) =>
+			{
+				Unsubscribe(CommandStation.Instance, new HashSet<object>());
+				StopClicks();
+			};
 			main.Show();
 			Application.DoEvents();
 			return main;
+		}
+
+		/// <summary>
+		/// Without a sound card, Mono plays each click on a thread-pool thread that spins until its
+		/// player is stopped, and spinning threads starve the pool (timers, socket connects). A play
+		/// still queued behind them starts spinning after a stop, so both window start and end stop.
+		/// </summary>
+		static void StopClicks()
+		{
+			TurnoutButtons.clickPlayer.Stop();
+			TurnoutButtons.clickUpPlayer.Stop();
 		}
 
 		/// <summary>The main window with no module set up to connect to: it comes up in demo mode.</summary>
