@@ -58,11 +58,13 @@ namespace SolriRo
 
         public override void SaveToModule()
         {
-            // int.Parse throws if the address cell is empty or not numeric. The bool casts throw
+            // An empty or non-numeric address cell keeps the previously stored address. The bool casts throw
             // on a null cell, because NullValue only affects display.
             for (int i = 0; i != 8; ++i)
             {
-                CommandStation.Instance.sol.Addresses[i].Address = int.Parse((string)coilFrogAddresses.Rows[i].Cells[0].Value);
+                int address;
+                if (int.TryParse((string)coilFrogAddresses.Rows[i].Cells[0].Value, out address))
+                    CommandStation.Instance.sol.Addresses[i].Address = address;
                 CommandStation.Instance.sol.Addresses[i].Output_1 = (bool)coilFrogAddresses.Rows[i].Cells[1].Value;
                 CommandStation.Instance.sol.Addresses[i].Output_2 = (bool)coilFrogAddresses.Rows[i].Cells[2].Value;
                 CommandStation.Instance.sol.Addresses[i].Output_3 = (bool)coilFrogAddresses.Rows[i].Cells[3].Value;
