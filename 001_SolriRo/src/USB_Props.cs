@@ -1003,7 +1003,7 @@ namespace SolriRo
 		/// <summary>
 		/// Lists the serial numbers of attached units. With more than five command-line args the
 		/// unit comes from the args instead: [0] serial, [1] suffix, [2] returned id, [4] VID/PID,
-		/// and beyond nine also the network address and connection kind. Otherwise the Enum keys of
+		/// and beyond ten also the network address and connection kind. Otherwise the Enum keys of
 		/// usbccgp, FTDIBUS and usbser are read in that order. The later two are read when nothing
 		/// was found yet or when more than one VID/PID is configured, which the current list always
 		/// is. SerialVidPid ends as the VID/PID of the last match.
@@ -1016,7 +1016,7 @@ namespace SolriRo
 				CommandStation.Instance.SerialSuffix = Program.Args[1];
 				CommandStation.Instance.SerialVidPid = Program.Args[4];
 
-				if (Program.Args.Length > 9)
+				if (Program.Args.Length > 10)
 				{
 					CommandStation.Instance.CMD_Port = 5580;
 					CommandStation.Instance.IPAddress = Program.Args[9];
