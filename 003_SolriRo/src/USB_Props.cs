@@ -995,8 +995,7 @@ namespace SolriRo
             uint key;
             bool found;
             bool retry;
-            // An entry with a blank Description makes the whole list be read again. The loop ends
-            // only when every entry up to the match has a description.
+            // An entry with a blank Description, such as a device held open elsewhere, is skipped.
             while (true)
             {
                 devices = new FTDI.FT_DEVICE_INFO_NODE[num];
@@ -1013,8 +1012,7 @@ namespace SolriRo
                     {
                         if (String.IsNullOrWhiteSpace(devices[key].Description))
                         {
-                            retry = true;
-                            break;
+                            continue;
                         }
                         CommandStation.Instance.Log("[USB] Found FTDI device: " + devices[key].Description + " (" + devices[key].SerialNumber + ")");
                         if (devices[key].SerialNumber == device)
@@ -1055,6 +1053,7 @@ namespace SolriRo
                     catch (FTDI.FT_EXCEPTION exc)
                     {
                         CommandStation.Instance.Log("[USB] Exception thrown when calling ReadFT232REEPROM\r\n\r\n" + exc.ToString());
+                        statusCode = FTDI.FT_STATUS.FT_OTHER_ERROR;
                     }
 
                     if (statusCode != FTDI.FT_STATUS.FT_OK)
@@ -1096,6 +1095,7 @@ namespace SolriRo
                     catch (FTDI.FT_EXCEPTION exc)
                     {
                         CommandStation.Instance.Log("[USB] Exception thrown when calling WriteXSeriesEEPROM\r\n\r\n" + exc.ToString());
+                        statusCode = FTDI.FT_STATUS.FT_OTHER_ERROR;
                     }
 
                     if (statusCode != FTDI.FT_STATUS.FT_OK)
@@ -1379,6 +1379,7 @@ namespace SolriRo
                     String prod = String.Empty;
                     do
                     {
+                        prod = String.Empty;
                         GetParentIdPrefix(usblist[0]);
                         string port = GetPort(null);
                         try
