@@ -35,6 +35,7 @@ namespace SolriRo
             {
                 // The setter refills the existing list with per-item copies, so assigning another
                 // list never shares its items.
+                if (value == _aspects) value = new List<AspectConfig>(value);
                 _aspects.Clear();
                 if (value != null)
                 {
