@@ -178,7 +178,7 @@ namespace SolriRo
             }
             moduleTreeView.ExpandAll();
 
-            return nodeInfo.CanPassthrough;
+            return nodeInfo != null && nodeInfo.CanPassthrough;
         }
 
         public void LoadFromModule()
@@ -273,7 +273,7 @@ namespace SolriRo
                 foreach (TreeNode node in moduleTreeView.Nodes)
                 {
                     var ni = node.Tag as NodeInfo;
-                    if (ni.Serial == selectedNode.Serial && ni.Suffix == selectedNode.Suffix)
+                    if (ni != null && ni.Serial == selectedNode.Serial && ni.Suffix == selectedNode.Suffix)
                     {
                         moduleTreeView.SelectedNode = node;
                         break;
@@ -388,21 +388,26 @@ namespace SolriRo
             // arguments by position: module serial and suffix, station serial, suffix and VID/PID,
             // port name, the two window centres, the log size, the IP address and the connection
             // kind. Changing the order breaks every child program.
-            child.ExecuteAssembly(nodeInfo.Executable,
-                new string[] { 
-                                nodeInfo.Serial, nodeInfo.Suffix,
-                                CommandStation.Instance.SerialNumber, CommandStation.Instance.SerialSuffix, CommandStation.Instance.SerialVidPid,
-                                CommandStation.Instance.COMPortName, emu, log, logSize,
-                                CommandStation.Instance.IPAddress, CommandStation.Instance.ConnectVia.ToString()  
-                } );
-
-            CommandStation.Instance.SolriRo.Visible = true;
-            CommandStation.Delay(5);
-            // The child domain is unloaded only after the main window is shown again, which
-            // releases the child program's assemblies.
-            AppDomain.Unload(child);
-            if (CommandStation.Instance.ConnectVia == CommandStation.ConnectionVia.USB)
-                CommandStation.Instance.OpenCOMPort(true);
+            try
+            {
+                child.ExecuteAssembly(nodeInfo.Executable,
+                    new string[] { 
+                                    nodeInfo.Serial, nodeInfo.Suffix,
+                                    CommandStation.Instance.SerialNumber, CommandStation.Instance.SerialSuffix, CommandStation.Instance.SerialVidPid,
+                                    CommandStation.Instance.COMPortName, emu, log, logSize,
+                                    CommandStation.Instance.IPAddress, CommandStation.Instance.ConnectVia.ToString()  
+                    } );
+            }
+            finally
+            {
+                CommandStation.Instance.SolriRo.Visible = true;
+                CommandStation.Delay(5);
+                // The child domain is unloaded only after the main window is shown again, which
+                // releases the child program's assemblies.
+                AppDomain.Unload(child);
+                if (CommandStation.Instance.ConnectVia == CommandStation.ConnectionVia.USB)
+                    CommandStation.Instance.OpenCOMPort(true);
+            }
 
             // Resets passthrough so later commands go to the station itself again.
             CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "Y:P", "[DEM]");
