@@ -67,10 +67,10 @@ namespace SolriRo
             {
                 if (_UseActualSlots != value)
                 {
-                    // Order matters. Because value differs from the field, !value is the field's
-                    // current value: this first call writes it back and raises UseSavedSlots, and
-                    // the field changes only in the second call.
-                    NotifyPropertyChanged(ref _UseActualSlots, !value, "UseSavedSlots");
+                    // Order matters. This first call sets the field and raises UseSavedSlots; the
+                    // second writes the same value again and raises UseActualSlots, so both
+                    // listeners read the new value.
+                    NotifyPropertyChanged(ref _UseActualSlots, value, "UseSavedSlots");
                     NotifyPropertyChanged(ref _UseActualSlots, value, "UseActualSlots");
                 }
             }
