@@ -320,8 +320,8 @@ namespace SolriRo
             // These names must match the property names CommandStation raises exactly.
             if (e.PropertyName.Equals("Track_Current") || e.PropertyName.Equals("Track_Temperature"))
             {
-                // The load LED lights only while power is Off and Track_Current is above 5.
-                StatusLed_Panel[2] = powerState == OnOff.Off && CommandStation.Instance.Track_Current > 5;
+                // The load LED lights only while power is On and Track_Current is above 5.
+                StatusLed_Panel[2] = powerState == OnOff.On && CommandStation.Instance.Track_Current > 5;
             }
         }
 
