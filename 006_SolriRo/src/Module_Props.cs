@@ -62,6 +62,9 @@ namespace SolriRo {
 		public Module_Props(Logging_Props logging)
 		{
 			InitializeComponent();
+			powerBoosterBindingSource.Add(CommandStation.Instance.booster);
+			ButtonAction.DataBindings.Add(new Binding("SelectedIndex", powerBoosterBindingSource, "ButtonAction", true, DataSourceUpdateMode.OnPropertyChanged));
+			ButtonAction.SelectedIndex = CommandStation.Instance.booster.ButtonAction;
 			Construct(logging);
 		}
 		private void Construct(Logging_Props logging)
