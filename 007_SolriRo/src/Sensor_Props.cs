@@ -432,6 +432,12 @@ namespace SolriRo
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CommandStation.Instance.rev.PolarityChanged -= rev_PolarityChanged;
+                CommandStation.Instance.FeedbackChanged -= new CommandStation.FeedbackEventHandler(Feedback_FeedbackChanged);
+                CommandStation.Instance.PowerChanged -= new CommandStation.PowerEventHandler(PowerStationBusy_Changed);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
