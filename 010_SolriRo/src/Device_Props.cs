@@ -53,6 +53,21 @@ namespace SolriRo
 				item.Click -= chooseResoureceToolStripMenuItem_Click;
 				item.Click += chooseResoureceToolStripMenuItem_Click;
 			}
+			// Hand the shared items back when this dialog closes, so they no longer reference it.
+			this.FormClosed += (s, e) => ReleaseImageItems();
+		}
+
+		/// <summary>
+		/// Detaches this form from the shared static picture items.
+		/// </summary>
+		private void ReleaseImageItems()
+		{
+			foreach (ToolStripItem item in imageItems)
+			{
+				item.Click -= chooseResoureceToolStripMenuItem_Click;
+				if (item.Owner == choosePictureResourceToolStripMenuItem.DropDown)
+					choosePictureResourceToolStripMenuItem.DropDownItems.Remove(item);
+			}
 		}
 
 		/// <summary>
