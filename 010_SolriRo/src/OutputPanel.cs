@@ -125,8 +125,8 @@ namespace SolriRo
         public void SetDevice(Switch_Device dev, Switch_Device prevDev)
         {
             // Decide this before dev is replaced below. A panel given no device gets a placeholder
-            // that only joins the decoder's device list on save, and a delete never removes it
-            // from that list.
+            // that only joins the decoder's device list on save, and a delete removes it from
+            // that list only once it has joined.
             newDev = dev == null;
 
             if (dev == null)
@@ -194,7 +194,7 @@ namespace SolriRo
         {
             device.CopyFrom(turnoutButtons.Device);
             device.DeviceImage = turnoutButtons.Device.DeviceImage;
-            if (newDev) CommandStation.Instance.swdec.Devices.Add(device);
+            if (newDev) { CommandStation.Instance.swdec.Devices.Add(device); newDev = false; }
             CommandStation.Instance.swdec.RefreshConfig();
             SaveToModule();
         }
