@@ -122,7 +122,7 @@ namespace SolriRo
         _HornSet = value;
         _periodMin = FastTimer.Capabilities.periodMin;
         SetTimerPeriod(TravelTime);
-        // The timer exists only after OnCreateControl, so no animation runs before that.
+        // The timer exists only after OnCreateControl, which starts any animation requested before that.
         if (_rotationTimer != null && !_rotationTimer.IsRunning) _rotationTimer.Start();
         this.Refresh();
       }
@@ -218,9 +218,9 @@ namespace SolriRo
       }
       else
       {
+        refreshing = true;
         Action action = () =>
         {
-          refreshing = true;
           this.Refresh();
           refreshing = false;
         };
@@ -279,6 +279,11 @@ namespace SolriRo
       _rotationTimer.Mode = FastTimerMode.Periodic;
       _rotationTimer.Tick += _rotationTimer_Tick;
       _periodMin = FastTimer.Capabilities.periodMin;
+      if (_HornSoll != _HornIst)
+      {
+        SetTimerPeriod(TravelTime);
+        _rotationTimer.Start();
+      }
     }
 
     /// <summary>
