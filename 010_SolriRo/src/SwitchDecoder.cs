@@ -280,6 +280,7 @@ namespace SolriRo
                     // one, with bit 7 set. ConfigComplete reads it back at the same position when
                     // HasDefault is set.
                     aspects.Add(DEFAULTin | 0x80);
+                    mappings.Add(new List<Int32> { DEFAULTin | 0x80 });
                 }
 
                 prevdev = dev;
