@@ -1088,8 +1088,7 @@ namespace SolriRo
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^
-                Aspect.GetHashCode() ^ Attributes.GetHashCode();
+            return Aspect.GetHashCode();
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
