@@ -374,7 +374,9 @@ namespace SolriRo
             string buildVersion = Utils.GetProductVersion("YDCommandCenter");
             string progVersion = Application.ProductVersion;
 
-            if (buildVersion.CompareTo(progVersion) > 0) {
+            // The list gives "--.--.--.--" for a product it does not hold, which is no version.
+            Version build;
+            if (Version.TryParse(buildVersion, out build) && build.CompareTo(new Version(progVersion)) > 0) {
                 //
                 // Newer version available, prompt user to go to the download section
                 //
@@ -426,9 +428,9 @@ namespace SolriRo
 
                 // The current directory is process-wide and stays set after the tool returns.
                 Directory.SetCurrentDirectory(workdir);
-                // The whole argument string becomes a single argv entry, so "-a -b" arrives as one
-                // element "-a -b".
-                tmpAppDomain.ExecuteAssembly(path, new[] {args});
+                // The argument string is split on spaces, so "-a -b" arrives as two elements and an
+                // empty string as none.
+                tmpAppDomain.ExecuteAssembly(path, args.Split(new[] {' '}, StringSplitOptions.RemoveEmptyEntries));
 
                 AppDomain.Unload(tmpAppDomain);
             }
