@@ -67,9 +67,14 @@ namespace SolriRo
                 location = new Point(location.X, screenBounds.Bottom - this.Size.Height - (borderThickness.Height * 2));
             Location = location;
 
-            FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(target);
-            VersionTextBox.Text = myFileVersionInfo.FileVersion.Substring(0, myFileVersionInfo.FileVersion.LastIndexOf('.')); ;
-            BuildTextBox.Text = myFileVersionInfo.FileVersion.Substring(myFileVersionInfo.FileVersion.LastIndexOf('.') + 1);
+            if (File.Exists(target))
+            {
+                FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(target);
+                string fileVersion = myFileVersionInfo.FileVersion ?? string.Empty;
+                int lastDot = fileVersion.LastIndexOf('.');
+                VersionTextBox.Text = lastDot >= 0 ? fileVersion.Substring(0, lastDot) : fileVersion;
+                BuildTextBox.Text = lastDot >= 0 ? fileVersion.Substring(lastDot + 1) : string.Empty;
+            }
             // The latest known version is looked up by the target's file name without its
             // extension, and split the same way.
             LatestVersionTextBox.Text = Utils.GetProductVersion(System.IO.Path.GetFileNameWithoutExtension(target)).Substring(0, Utils.GetProductVersion(System.IO.Path.GetFileNameWithoutExtension(target)).LastIndexOf('.'));
