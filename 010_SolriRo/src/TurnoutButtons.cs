@@ -152,8 +152,9 @@ namespace SolriRo
             }
             set
             {
-                // This is cleared before adding, so assigning this control's own list empties it.
-                // The entries are added by reference, not copied.
+                // A copy of this control's own list is taken before the clear. The entries are
+                // added by reference, not copied.
+                if (value == _aspects) value = new List<AspectConfig>(value);
                 _aspects.Clear();
                 if (value != null) _aspects.AddRange(value);
             }
@@ -661,9 +662,9 @@ namespace SolriRo
             }
             set
             {
-                // The list is cleared before copying, so assigning a config its own Aspects list
-                // empties it. Each entry is copied, so the config never shares AspectConfig
-                // objects with the caller.
+                // A copy of the config's own Aspects list is taken before the clear. Each entry is
+                // copied, so the config never shares AspectConfig objects with the caller.
+                if (value == _aspects) value = new List<AspectConfig>(value);
                 _aspects.Clear();
                 if (value != null)
                 {
