@@ -25,8 +25,10 @@ namespace SolriRo
             {
                 Solenoid_Output output = CommandStation.Instance.sol.Outputs[o];
                 // UpdateDataGrid writes pulse times as strings, so the cast holds. A cell that
-                // doesn't parse as an int throws FormatException.
-                output.PulseTime = int.Parse((string)coilFrogOutputs.Rows[o].Cells[0].Value);
+                // doesn't parse as an int keeps the previously stored pulse time.
+                int pulseTime;
+                if (int.TryParse((string)coilFrogOutputs.Rows[o].Cells[0].Value, out pulseTime))
+                    output.PulseTime = pulseTime;
                 // UpdateDataGrid always writes a bool here. A null cell value would fail the
                 // unboxing cast.
                 output.BypassCDU = (bool)coilFrogOutputs.Rows[o].Cells[1].Value;
