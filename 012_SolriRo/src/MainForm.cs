@@ -52,9 +52,9 @@ namespace SolriRo
                 // The current directory is process-wide, so this also changes the launcher's own
                 // current directory.
                 Directory.SetCurrentDirectory(workdir);
-                // The whole Arguments string from the shortcut arrives as a single element of the
-                // tool's args and is not split at spaces.
-                childDomain.ExecuteAssembly(path, new String[] { args });
+                // The Arguments string from the shortcut is split at spaces, so "-a -b" arrives as
+                // two elements of the tool's args and an empty string as none.
+                childDomain.ExecuteAssembly(path, args.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
                 AppDomain.Unload(childDomain);
             }
 
