@@ -120,7 +120,7 @@ namespace SolriRo
 
 			public override int GetHashCode()
 			{
-				return base.GetHashCode() ^ Direction;
+				return Address.GetHashCode();
 			}
 
 			public override String ToString()
