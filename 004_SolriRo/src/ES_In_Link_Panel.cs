@@ -259,11 +259,17 @@ namespace SolriRo {
                 CommandStation.Instance.SolriRo.Visible = false;
                 CommandStation.Delay(5);
                 // Blocks until the tool's entry point returns.
-                childDomain.ExecuteAssembly(ni.Executable, new string[] { ni.Serial, ni.Suffix, CommandStation.Instance.SerialNumber, CommandStation.Instance.SerialSuffix, CommandStation.Instance.SerialVidPid, CommandStation.Instance.COMPortName, loc, logLoc, logSz });
-                CommandStation.Instance.SolriRo.Visible = true; // in case the child app leaves us invisible
-                CommandStation.Delay(5);
-                AppDomain.Unload(childDomain);
-                CommandStation.Instance.OpenCOMPort(true);
+                try
+                {
+                    childDomain.ExecuteAssembly(ni.Executable, new string[] { ni.Serial, ni.Suffix, CommandStation.Instance.SerialNumber, CommandStation.Instance.SerialSuffix, CommandStation.Instance.SerialVidPid, CommandStation.Instance.COMPortName, loc, logLoc, logSz });
+                }
+                finally
+                {
+                    CommandStation.Instance.SolriRo.Visible = true; // in case the child app leaves us invisible
+                    CommandStation.Delay(5);
+                    AppDomain.Unload(childDomain);
+                    CommandStation.Instance.OpenCOMPort(true);
+                }
 
                 this.Focus();
             }
