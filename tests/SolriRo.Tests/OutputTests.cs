@@ -214,13 +214,15 @@ namespace SolriRo.Tests
 			CommandStation.Instance.ConnectVia = CommandStation.ConnectionVia.USB;
 			swdec.Devices.Clear();
 			Switch_Device first = Device(2, 1, 1, 1), second = Device(3, 3, 7, 2), third = Device(1, 5, 12, 1);
-			second.Aspects[1].Attributes[0] = AspectAttribute.Blonk;
+			// the fifth reuses the fourth's aspect list, which lies after the third's default
+			Switch_Device fourth = Device(2, 13, 13, 1), fifth = Device(2, 15, 14, 1);
+			second.Aspects[1].Attributes[0] = fourth.Aspects[1].Attributes[0] = fifth.Aspects[1].Attributes[0] = AspectAttribute.Blonk;
 			second.Dark = true;
 			second.DarkAspect = 1;
 			second.DarkAspects = new List<int> { 0 };
 			third.DefaultAspect = 1;
 			third.NoInit = true;
-			swdec.Devices.AddRange(new[] { first, second, third });
+			swdec.Devices.AddRange(new[] { first, second, third, fourth, fifth });
 
 			int logged = CommandStation.Instance.GetLog().Length;
 			OutputPanel.SaveToModule();
