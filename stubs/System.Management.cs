@@ -1,5 +1,5 @@
 // Stand-in for the WMI types of the framework assembly System.Management, which Mono does not
-// implement. Only what 001_SolriRo/src/USB_Props.cs uses: its watchers start and stop and raise no
+// implement. Only what SolriRo/USB_Props.cs uses: its watchers start and stop and raise no
 // events (there is no USB device watching here).
 using System.Collections;
 using System.Collections.Generic;
