@@ -12,7 +12,7 @@ using static SolriRo.Tests.TestProgram;
 namespace SolriRo.Tests
 {
 	/// <summary>
-	/// The session with the module (issue 3): CommandStation against the stand-in module on a free
+	/// The session with the module: CommandStation against the stand-in module on a free
 	/// port of 127.0.0.1. Only the licence test asks the module's identity (YD.Q:V).
 	/// </summary>
 	public class ConnectionTests : IDisposable
