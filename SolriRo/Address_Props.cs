@@ -24,7 +24,7 @@ namespace SolriRo
         private System.Windows.Forms.ToolStripMenuItem addRowToolStripMenuItem;
         private System.Windows.Forms.BindingSource devicesBindingSource;
         private System.Drawing.Size orgGridSize;
-        private System.Drawing.Size orgThisize;
+        private System.Drawing.Size orgFormSize;
         private System.Windows.Forms.Button autoAddressButton;
         private System.Windows.Forms.Button DownButton;
         private System.Windows.Forms.Button UpButton;
@@ -56,7 +56,7 @@ namespace SolriRo
             //
             this.InitializeComponent();
             orgGridSize = devicesDataGridView.Size;
-            orgThisize = this.Size;
+            orgFormSize = this.Size;
 
             addImage = AddButton.BackgroundImage;
             deleteImage = DeleteButton.BackgroundImage;
@@ -124,14 +124,14 @@ namespace SolriRo
 
         private void ReorderDeviceOutputs()
         {
-            int nextOut = 0;
-            int nextAddr = 1;
+            int prevFirstOutput = 0;
+            int prevOutputs = 1;
 
             foreach (Switch_Device device in CommandStation.Instance.swdec.Devices)
             {
-                device.FirstOutput = nextOut + nextAddr;
-                nextOut = device.FirstOutput;
-                nextAddr = device.Outputs;
+                device.FirstOutput = prevFirstOutput + prevOutputs;
+                prevFirstOutput = device.FirstOutput;
+                prevOutputs = device.Outputs;
             }
 
             switchDecoderBindingSource.ResetBindings(false);
@@ -431,7 +431,7 @@ namespace SolriRo
         private void devicesDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             if (devicesDataGridView.Rows.Count > 0)
-                this.Height = orgThisize.Height + (devicesDataGridView.ColumnHeadersHeight + (devicesDataGridView.Rows.Count * devicesDataGridView.Rows[0].Height) - orgGridSize.Height);
+                this.Height = orgFormSize.Height + (devicesDataGridView.ColumnHeadersHeight + (devicesDataGridView.Rows.Count * devicesDataGridView.Rows[0].Height) - orgGridSize.Height);
         }
 
         /// <summary>

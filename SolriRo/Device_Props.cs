@@ -532,12 +532,12 @@ namespace SolriRo
 				foreach (string file in Directory.GetFiles(@".\aspects", "Device*.xml", SearchOption.AllDirectories))
 				{
 					FileStream fin = File.OpenRead(file);// stream is read-only
-					byte[] context = new byte[fin.Length];
-					fin.Read(context, 0, context.Length);
+					byte[] content = new byte[fin.Length];
+					fin.Read(content, 0, content.Length);
 					fin.Close();// done with filestream
 					// The whole file is copied into memory so the file handle is released at once
 					// and the MemoryStream can be kept in idStreams.
-					MemoryStream stream = new MemoryStream(context);// this will stay open until exit to act as a kind of cache
+					MemoryStream stream = new MemoryStream(content);// this will stay open until exit to act as a kind of cache
 					AspectsXML aspects = new XmlSerializer(typeof(AspectsXML)).Deserialize(stream) as AspectsXML;
 					stream.Position = 0;
 					if (aspects.Device.DeviceID == id)

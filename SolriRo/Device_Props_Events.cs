@@ -15,8 +15,8 @@ namespace SolriRo {
     // Copies the layout table into the device's aspects list.
     private void SyncDevice2Aspects() {
       Device.Aspects.Clear();
-      for (int SwitchX = 0; SwitchX != Config.Aspects.Count; ++SwitchX)
-        Device.Aspects.Add(new Switch_Aspect{ Aspect = (int)Config.Aspects[SwitchX].Aspect, Attributes = Config.Aspects[SwitchX].Attributes, SteadyImage = Config.Aspects[SwitchX].SteadyImage, BlinkOffImage = Config.Aspects[SwitchX].BlinkOffImage, BlinkOnImage = Config.Aspects[SwitchX].BlinkOnImage });
+      for (int aspectIndex = 0; aspectIndex != Config.Aspects.Count; ++aspectIndex)
+        Device.Aspects.Add(new Switch_Aspect{ Aspect = (int)Config.Aspects[aspectIndex].Aspect, Attributes = Config.Aspects[aspectIndex].Attributes, SteadyImage = Config.Aspects[aspectIndex].SteadyImage, BlinkOffImage = Config.Aspects[aspectIndex].BlinkOffImage, BlinkOnImage = Config.Aspects[aspectIndex].BlinkOnImage });
     }
 
     /// <summary>
@@ -377,11 +377,11 @@ namespace SolriRo {
           // copied.
           while (Config.Aspects.Count < impAspects.Aspects.Count) // make sure there are enough rows in Layout table
             Config.Aspects.Add(new AspectConfig());
-          for (int switchX = 0; switchX != impAspects.Aspects.Count; ++switchX) { // copy appropriate resources from import into Layout
-            Config.Aspects[switchX].Aspect = impAspects.Aspects[switchX].Aspect;
-            Config.Aspects[switchX].SteadyImage = impAspects.Aspects[switchX].SteadyImage;
-            Config.Aspects[switchX].BlinkOnImage = impAspects.Aspects[switchX].BlinkOnImage;
-            Config.Aspects[switchX].BlinkOffImage = impAspects.Aspects[switchX].BlinkOffImage;
+          for (int aspectIndex = 0; aspectIndex != impAspects.Aspects.Count; ++aspectIndex) { // copy appropriate resources from import into Layout
+            Config.Aspects[aspectIndex].Aspect = impAspects.Aspects[aspectIndex].Aspect;
+            Config.Aspects[aspectIndex].SteadyImage = impAspects.Aspects[aspectIndex].SteadyImage;
+            Config.Aspects[aspectIndex].BlinkOnImage = impAspects.Aspects[aspectIndex].BlinkOnImage;
+            Config.Aspects[aspectIndex].BlinkOffImage = impAspects.Aspects[aspectIndex].BlinkOffImage;
           }
           ResetAspectBindings();
           IsAspectsDirty = IsDirty = true;
@@ -602,7 +602,7 @@ namespace SolriRo {
     private void DoPreDefinedItemClick(object sender, EventArgs e, bool newDev) {
       // Only leaf items act. Items with submenus just open them.
       if ((sender as ToolStripMenuItem).DropDownItems.Count == 0) {
-        string newText = DefinitionButton.Text;
+        string oldText = DefinitionButton.Text;
         DefinitionButton.Image = ResizeImage((sender as ToolStripMenuItem).Tag as Image, 28, 72);
         DefinitionButton.Tag = (sender as ToolStripMenuItem).Tag as Image;
         DefinitionButton.Text = (sender as ToolStripMenuItem).Text;
@@ -612,7 +612,7 @@ namespace SolriRo {
         EnableControls((sender as ToolStripMenuItem).Name == customToolStripMenuItem.Name);
         // Switching to the custom definition from another one moves an ID of 1000 or less up by
         // 1000 and marks the aspects changed.
-        if (deviceID.Value <= 1000 && newText != DefinitionButton.Text && (sender as ToolStripMenuItem).Name == customToolStripMenuItem.Name) {
+        if (deviceID.Value <= 1000 && oldText != DefinitionButton.Text && (sender as ToolStripMenuItem).Name == customToolStripMenuItem.Name) {
           deviceID.Value += 1000;
           IsAspectsDirty = true;
         }

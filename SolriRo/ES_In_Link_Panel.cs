@@ -211,7 +211,7 @@ namespace SolriRo
             CommandStation.Instance.SerialVariantChanged -= new CommandStation.SerialNumberEventHandler(CommandStation.Instance.SolriRo.Instance_SerialVariantChanged);
             // The selected module is kept as its serial and suffix, because the nodes themselves
             // are discarded by Clear.
-            var selectedNode = moduleTreeView.SelectedNode == null ? null : moduleTreeView.SelectedNode.Tag as NodeInfo;
+            var selectedInfo = moduleTreeView.SelectedNode == null ? null : moduleTreeView.SelectedNode.Tag as NodeInfo;
             moduleTreeView.Nodes.Clear();
 
             // "Y:P" with no serial resets the passthrough chain before the scan starts, and again
@@ -266,14 +266,14 @@ namespace SolriRo
             // reset.
             CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "Q:Y", "[DEM]");
 
-            if (selectedNode != null)
+            if (selectedInfo != null)
             {
                 // Only top-level nodes are compared, so a child module that was selected is not
                 // reselected after a rescan.
                 foreach (TreeNode node in moduleTreeView.Nodes)
                 {
                     var ni = node.Tag as NodeInfo;
-                    if (ni != null && ni.Serial == selectedNode.Serial && ni.Suffix == selectedNode.Suffix)
+                    if (ni != null && ni.Serial == selectedInfo.Serial && ni.Suffix == selectedInfo.Suffix)
                     {
                         moduleTreeView.SelectedNode = node;
                         break;
@@ -367,8 +367,8 @@ namespace SolriRo
             }
 
 
-            var emu = Utils.GetCenterLocation(CommandStation.Instance.SolriRo);
-            var log = Utils.GetCenterLocation(CommandStation.Instance.SolriRo.GetLogForm());
+            var mainCentre = Utils.GetCenterLocation(CommandStation.Instance.SolriRo);
+            var logCentre = Utils.GetCenterLocation(CommandStation.Instance.SolriRo.GetLogForm());
 
             var logSize = Utils.GetFormSize(CommandStation.Instance.SolriRo.GetLogForm());
             var child = AppDomain.CreateDomain("YD7100_ChildDomain");
@@ -394,7 +394,7 @@ namespace SolriRo
                     new string[] { 
                                     nodeInfo.Serial, nodeInfo.Suffix,
                                     CommandStation.Instance.SerialNumber, CommandStation.Instance.SerialSuffix, CommandStation.Instance.SerialVidPid,
-                                    CommandStation.Instance.COMPortName, emu, log, logSize,
+                                    CommandStation.Instance.COMPortName, mainCentre, logCentre, logSize,
                                     CommandStation.Instance.IPAddress, CommandStation.Instance.ConnectVia.ToString()  
                     } );
             }

@@ -136,7 +136,7 @@ namespace SolriRo
             this.optionsButton.Name = "optionsButton";
             this.TheToolTip.SetToolTip(this.optionsButton, resources.GetString("optionsButton.ToolTip"));
             this.optionsButton.UseVisualStyleBackColor = true;
-            this.optionsButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Property_Image_Click);
+            this.optionsButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.optionsButton_MouseDown);
             // 
             // Logo_Image
             // 

@@ -69,12 +69,12 @@ namespace SolriRo
                     // The fallback is used only when the Desktop value is missing. If the key
                     // itself is missing, nothing is copied, and an existing file of the same name
                     // is overwritten.
-                    string directory = registryKey.GetValue("Desktop", @"C:\Users\Public\Desktop").ToString() +
+                    string destination = registryKey.GetValue("Desktop", @"C:\Users\Public\Desktop").ToString() +
                                        @"\" + Path.GetFileName(file);
 
                     try
                     {
-                        File.Copy(file, directory, true);
+                        File.Copy(file, destination, true);
                     }
                     catch (Exception e)
                     {
@@ -365,7 +365,7 @@ namespace SolriRo
             e.Cancel = mainListView.SelectedItems.Count == 0;
         }
 
-        private void Property_Image_Click(object sender, MouseEventArgs e)
+        private void optionsButton_MouseDown(object sender, MouseEventArgs e)
         {
             new Info_Props().ShowDialog(this);
         }

@@ -120,32 +120,31 @@ namespace SolriRo
 
         #region utilties
         /// <summary>
-        /// The loop variable indexes rows, not columns. The address is stored as a string so that
-        /// the (string) casts on read succeed.
+        /// The address is stored as a string so that the (string) casts on read succeed.
         /// </summary>
         private void UpdateDataGrid()
         {
-            for (int col = 0; col != 8; ++col)
+            for (int row = 0; row != 8; ++row)
             {
-                coilFrogAddresses.Rows[col].HeaderCell.Value = (col + 1).ToString();
-                coilFrogAddresses.Rows[col].Cells[0].Value = CommandStation.Instance.sol.Addresses[col].Address.ToString();
-                coilFrogAddresses.UpdateCellValue(0, col);
-                coilFrogAddresses.Rows[col].Cells[1].Value = CommandStation.Instance.sol.Addresses[col].Output_1;
-                coilFrogAddresses.UpdateCellValue(1, col);
-                coilFrogAddresses.Rows[col].Cells[2].Value = CommandStation.Instance.sol.Addresses[col].Output_2;
-                coilFrogAddresses.UpdateCellValue(2, col);
-                coilFrogAddresses.Rows[col].Cells[3].Value = CommandStation.Instance.sol.Addresses[col].Output_3;
-                coilFrogAddresses.UpdateCellValue(3, col);
-                coilFrogAddresses.Rows[col].Cells[4].Value = CommandStation.Instance.sol.Addresses[col].Output_4;
-                coilFrogAddresses.UpdateCellValue(4, col);
-                coilFrogAddresses.Rows[col].Cells[5].Value = CommandStation.Instance.sol.Addresses[col].Output_5;
-                coilFrogAddresses.UpdateCellValue(5, col);
-                coilFrogAddresses.Rows[col].Cells[6].Value = CommandStation.Instance.sol.Addresses[col].Output_6;
-                coilFrogAddresses.UpdateCellValue(6, col);
-                coilFrogAddresses.Rows[col].Cells[7].Value = CommandStation.Instance.sol.Addresses[col].Output_7;
-                coilFrogAddresses.UpdateCellValue(7, col);
-                coilFrogAddresses.Rows[col].Cells[8].Value = CommandStation.Instance.sol.Addresses[col].Output_8;
-                coilFrogAddresses.UpdateCellValue(8, col);
+                coilFrogAddresses.Rows[row].HeaderCell.Value = (row + 1).ToString();
+                coilFrogAddresses.Rows[row].Cells[0].Value = CommandStation.Instance.sol.Addresses[row].Address.ToString();
+                coilFrogAddresses.UpdateCellValue(0, row);
+                coilFrogAddresses.Rows[row].Cells[1].Value = CommandStation.Instance.sol.Addresses[row].Output_1;
+                coilFrogAddresses.UpdateCellValue(1, row);
+                coilFrogAddresses.Rows[row].Cells[2].Value = CommandStation.Instance.sol.Addresses[row].Output_2;
+                coilFrogAddresses.UpdateCellValue(2, row);
+                coilFrogAddresses.Rows[row].Cells[3].Value = CommandStation.Instance.sol.Addresses[row].Output_3;
+                coilFrogAddresses.UpdateCellValue(3, row);
+                coilFrogAddresses.Rows[row].Cells[4].Value = CommandStation.Instance.sol.Addresses[row].Output_4;
+                coilFrogAddresses.UpdateCellValue(4, row);
+                coilFrogAddresses.Rows[row].Cells[5].Value = CommandStation.Instance.sol.Addresses[row].Output_5;
+                coilFrogAddresses.UpdateCellValue(5, row);
+                coilFrogAddresses.Rows[row].Cells[6].Value = CommandStation.Instance.sol.Addresses[row].Output_6;
+                coilFrogAddresses.UpdateCellValue(6, row);
+                coilFrogAddresses.Rows[row].Cells[7].Value = CommandStation.Instance.sol.Addresses[row].Output_7;
+                coilFrogAddresses.UpdateCellValue(7, row);
+                coilFrogAddresses.Rows[row].Cells[8].Value = CommandStation.Instance.sol.Addresses[row].Output_8;
+                coilFrogAddresses.UpdateCellValue(8, row);
             }
             SelectDatagrid(coilFrogAddresses);
         }

@@ -476,7 +476,7 @@ namespace SolriRo {
             this.SolriRo_Label.Skew = 4;
             this.TheToolTip.SetToolTip(this.SolriRo_Label, resources.GetString("SolriRo_Label.ToolTip"));
             this.toolTip2.SetToolTip(this.SolriRo_Label, resources.GetString("SolriRo_Label.ToolTip1"));
-            this.SolriRo_Label.Click += new System.EventHandler(this.hoverLabel16_Click);
+            this.SolriRo_Label.Click += new System.EventHandler(this.SolriRo_Label_Click);
             // 
             // DR5000_Label
             // 
@@ -489,7 +489,7 @@ namespace SolriRo {
             this.DR5000_Label.Skew = 4;
             this.TheToolTip.SetToolTip(this.DR5000_Label, resources.GetString("DR5000_Label.ToolTip"));
             this.toolTip2.SetToolTip(this.DR5000_Label, resources.GetString("DR5000_Label.ToolTip1"));
-            this.DR5000_Label.Click += new System.EventHandler(this.hoverLabel15_Click);
+            this.DR5000_Label.Click += new System.EventHandler(this.DR5000_Label_Click);
             // 
             // USB_Label
             // 

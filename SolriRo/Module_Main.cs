@@ -486,12 +486,12 @@ namespace SolriRo
             ResumeLayout();
         }
 
-        private void hoverLabel16_Click(object sender, EventArgs e)
+        private void SolriRo_Label_Click(object sender, EventArgs e)
         {
             Utils.ShowWeb("");
         }
 
-        private void hoverLabel15_Click(object sender, EventArgs e)
+        private void DR5000_Label_Click(object sender, EventArgs e)
         {
             Utils.ShowWeb(null);
         }

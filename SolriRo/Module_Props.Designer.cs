@@ -174,7 +174,7 @@ namespace SolriRo
             this.TheTooltip.SetToolTip(this.logWindow, resources.GetString("logWindow.ToolTip"));
             this.logWindow.UseVisualStyleBackColor = true;
             this.logWindow.CheckedChanged += new System.EventHandler(this.logWindow_CheckedChanged);
-            this.logWindow.VisibleChanged += new System.EventHandler(this.Control_Props_VisibleChanged);
+            this.logWindow.VisibleChanged += new System.EventHandler(this.logWindow_VisibleChanged);
             // 
             // tabControl1
             // 

@@ -102,7 +102,7 @@ namespace SolriRo
             Program.ModuleKey.SetValue("LoggingVisible", log.Visible.ToString());
         }
 
-        private void Control_Props_VisibleChanged(object sender, EventArgs e)
+        private void logWindow_VisibleChanged(object sender, EventArgs e)
         {
             // The log window can be hidden on its own, so the checkbox is synced again whenever
             // this page becomes visible.

@@ -149,7 +149,7 @@ namespace SolriRo
             Program.ModuleKey.SetValue("LoggingVisible", log.Visible.ToString());
         }
 
-        private void Control_Props_VisibleChanged(object sender, EventArgs e)
+        private void logWindow_VisibleChanged(object sender, EventArgs e)
         {
             // Resyncs the checkbox with the log window's real visibility each time it becomes
             // visible.
@@ -349,7 +349,7 @@ namespace SolriRo
             this.logWindow.UseCompatibleTextRendering = true;
             this.logWindow.UseVisualStyleBackColor = true;
             this.logWindow.CheckedChanged += new System.EventHandler(this.logWindow_CheckedChanged);
-            this.logWindow.VisibleChanged += new System.EventHandler(this.Control_Props_VisibleChanged);
+            this.logWindow.VisibleChanged += new System.EventHandler(this.logWindow_VisibleChanged);
             // 
             // PropertyTabs
             // 

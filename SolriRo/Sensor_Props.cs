@@ -240,14 +240,14 @@ namespace SolriRo
 
             CommandStation.Instance.FeedbackChanged += new CommandStation.FeedbackEventHandler(Feedback_FeedbackChanged);
 
-            CommandStation.Instance.PowerChanged += new CommandStation.PowerEventHandler(PowerStationBusy_Changed);
+            CommandStation.Instance.PowerChanged += new CommandStation.PowerEventHandler(Instance_PowerChanged);
         }
 
         /// <summary>
         /// Any power change, on or off, empties the loco list, because the loop contents are no
         /// longer known.
         /// </summary>
-        private void PowerStationBusy_Changed(String sender, OnOff state)
+        private void Instance_PowerChanged(String sender, OnOff state)
         {
             loopLocos.Clear();
             locoList.Items.Clear();
@@ -436,7 +436,7 @@ namespace SolriRo
             {
                 CommandStation.Instance.rev.PolarityChanged -= rev_PolarityChanged;
                 CommandStation.Instance.FeedbackChanged -= new CommandStation.FeedbackEventHandler(Feedback_FeedbackChanged);
-                CommandStation.Instance.PowerChanged -= new CommandStation.PowerEventHandler(PowerStationBusy_Changed);
+                CommandStation.Instance.PowerChanged -= new CommandStation.PowerEventHandler(Instance_PowerChanged);
             }
             if (disposing && (components != null))
             {

@@ -194,13 +194,13 @@ namespace SolriRo
           if (Inertial)
           {
             _travelAngle += _rotationStep;
-            var _period = 0f;
-            if (_travelAngle < _accelAngle) _period = _accelAngle - _travelAngle;
-            if (_travelAngle > _decelAngle && !_bouncing) _period = _travelAngle - _decelAngle;
+            var easeDistance = 0f;
+            if (_travelAngle < _accelAngle) easeDistance = _accelAngle - _travelAngle;
+            if (_travelAngle > _decelAngle && !_bouncing) easeDistance = _travelAngle - _decelAngle;
             // Travel time grows with the fourth power of the distance into the ease zone, up to
             // three times TravelTime at its edge; e.g. 5 of 10 degrees gives (1 + 0.0625 * 2) *
             // 1000 = 1125 ms.
-            if (!_bouncing) SetTimerPeriod((int)Math.Round((1d + Math.Pow((double)(_period / InertialAngle), 4d) * 2d) * TravelTime));
+            if (!_bouncing) SetTimerPeriod((int)Math.Round((1d + Math.Pow((double)(easeDistance / InertialAngle), 4d) * 2d) * TravelTime));
           }
         }
         DoRefresh();

@@ -272,15 +272,15 @@ namespace SolriRo
 						// Program.SolriRo.Substring(2, 4) is "8248". A serial of at least 4 characters
 						// that does not start with it is shown as the link: serial "6016AB" gives
 						// "YD8248 via YD6016". Once the label contains "via", it is not rewritten.
-						bool ascii = sernum != null &&
+						bool viaOtherUnit = sernum != null &&
 									   sernum.Length >= 4 &&
 									   !sernum.StartsWith( Program.SolriRo.Substring( 2, 4 ) );
 
-						string sernum4 = ascii ? "YD" + sernum.Substring(0, 4) : "";
+						string sernum4 = viaOtherUnit ? "YD" + sernum.Substring(0, 4) : "";
 
 						labelDR_Name.Text = string.Format( formatLabelDR_Name,
 						  Program.SolriRo,
-						  ascii ? " via " : string.Empty,
+						  viaOtherUnit ? " via " : string.Empty,
 						  sernum4 );
 					}
 				}
@@ -1028,13 +1028,13 @@ namespace SolriRo
 
 			List<string> deviceIDs = new List<string>( );
 
-			RegistryKey libUSBenum = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\services\\usbccgp\\Enum");
+			RegistryKey usbccgpEnum = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\services\\usbccgp\\Enum");
 			string[] valueNames = new string[0];
 
 			// Enum is not available when using libusb
-			if (libUSBenum != null)
+			if (usbccgpEnum != null)
 			{
-				valueNames = libUSBenum.GetValueNames();
+				valueNames = usbccgpEnum.GetValueNames();
 
 				if (valueNames != null)
 					foreach (string valueName in valueNames)
@@ -1044,7 +1044,7 @@ namespace SolriRo
 							// just to ensure that we do not monitor another value than number -> the exception should be thrown for them
 							int x = int.Parse(valueName);
 
-							string value = libUSBenum.GetValue(valueName) as string;
+							string value = usbccgpEnum.GetValue(valueName) as string;
 
 							foreach (string vidpid in VIDPID_5XXX)
 							{
@@ -1063,7 +1063,7 @@ namespace SolriRo
 				else
 					detectionFail = "Values usbccgp\\Enum";
 
-				libUSBenum.Close();
+				usbccgpEnum.Close();
 			}
 			else
 				detectionFail = "Key usbccgp\\Enum";
@@ -1236,23 +1236,23 @@ namespace SolriRo
 				return Program.Args[5];
             else
             {
-				string fileName = "SYSTEM\\CurrentControlSet\\Enum\\FTDIBUS\\" +
+				string keyPath = "SYSTEM\\CurrentControlSet\\Enum\\FTDIBUS\\" +
 								   CommandStation.Instance.SerialVidPid.Replace('&', '+') +
 								   "+" + ParentIdPrefix + "A" +
 								   "\\0000\\Device Parameters";
 
-				RegistryKey portKey = Registry.LocalMachine.OpenSubKey(fileName);
+				RegistryKey portKey = Registry.LocalMachine.OpenSubKey(keyPath);
 
 				// Each configured VID/PID is tried in list order, and the first key found becomes
 				// SerialVidPid.
 				foreach ( string vidpid in VIDPID_5XXX )
                 {
-					fileName = "SYSTEM\\CurrentControlSet\\Enum\\FTDIBUS\\" +
+					keyPath = "SYSTEM\\CurrentControlSet\\Enum\\FTDIBUS\\" +
 								   vidpid.Replace('&', '+') +
 								   "+" + ParentIdPrefix + "A" +
 								   "\\0000\\Device Parameters";
 
-					portKey = Registry.LocalMachine.OpenSubKey(fileName);
+					portKey = Registry.LocalMachine.OpenSubKey(keyPath);
 
 					if (portKey != null)
                     {
@@ -1266,14 +1266,14 @@ namespace SolriRo
 					// Fallback under Enum\USB. With mi "01" the path is
 					// USB\<vidpid>&MI_01\<prefix>&0001\Device Parameters. With no mi, both parts
 					// are left out.
-					fileName = "SYSTEM\\CurrentControlSet\\Enum\\USB\\" +
+					keyPath = "SYSTEM\\CurrentControlSet\\Enum\\USB\\" +
 								   CommandStation.Instance.SerialVidPid +
 								   ( string.IsNullOrEmpty( mi ) ? "" : "&MI_" + mi ) +
 								   "\\" + ParentIdPrefix +
 								   ( string.IsNullOrEmpty( mi ) ? "" : "&00" + mi ) +
 								   "\\Device Parameters";
 
-					portKey = Registry.LocalMachine.OpenSubKey(fileName);
+					portKey = Registry.LocalMachine.OpenSubKey(keyPath);
 				}
 				
 				if (portKey == null)
@@ -1286,8 +1286,8 @@ namespace SolriRo
 
 		private string GetPortNameFromDevId(string devId)
         {
-			string fileName = "SYSTEM\\CurrentControlSet\\Enum\\USB\\" + devId + "\\Device Parameters";
-			RegistryKey portKey = Registry.LocalMachine.OpenSubKey(fileName);
+			string keyPath = "SYSTEM\\CurrentControlSet\\Enum\\USB\\" + devId + "\\Device Parameters";
+			RegistryKey portKey = Registry.LocalMachine.OpenSubKey(keyPath);
 
 			if (portKey == null)
 				return "";
@@ -1620,7 +1620,7 @@ namespace SolriRo
 						{
 							p.PriorityClass = ProcessPriorityClass.Idle;
 
-							double osstd = DateTime.Now.TimeOfDay.TotalSeconds;
+							double startSeconds = DateTime.Now.TimeOfDay.TotalSeconds;
 
 							CommandStation.Instance.Log( "[FWU] Firmware Update started\n" );
 							isSilentUpdate = silent;
@@ -1649,7 +1649,7 @@ namespace SolriRo
 									p.WaitForExit( 1000 );
 
 								// The tool is killed after 240 s for SAMD and 120 s otherwise.
-								if (DateTime.Now.TimeOfDay.TotalSeconds - osstd > (FWUpdater == ProgrammerType.SAMD ? 240 : 120))
+								if (DateTime.Now.TimeOfDay.TotalSeconds - startSeconds > (FWUpdater == ProgrammerType.SAMD ? 240 : 120))
 								{
 									if (!p.HasExited)
 										p.Kill();

@@ -63,8 +63,8 @@ namespace SolriRo
         {
             // This is a prefix match, so the first line in list order that starts with product is
             // used.
-            var file = Versions.FirstOrDefault( name => name.StartsWith(product));
-            return file != null ? (file.Split('\t', ' ')[1]) : "--.--.--.--";
+            var line = Versions.FirstOrDefault( name => name.StartsWith(product));
+            return line != null ? (line.Split('\t', ' ')[1]) : "--.--.--.--";
         }
 
 	/// <summary>
