@@ -594,7 +594,7 @@ namespace SolriRo
 			try
 			{
 				if (name.StartsWith("#"))
-					return aspectImages[name.Substring(1)] as Image;
+					return aspectImages[name.Substring(1)];
 			}
 			catch(Exception e)
 			{

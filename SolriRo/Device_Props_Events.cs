@@ -330,8 +330,7 @@ namespace SolriRo {
             // Drops attribute entries beyond the current output count, so the file holds only
             // outputs in use.
             TrimAttributes();
-            var serializer = new XmlSerializer(typeof(AspectsXML));
-            serializer.Serialize(stream, new AspectsXML { Device = Device, Aspects = Config.Aspects });
+            new XmlSerializer(typeof(AspectsXML)).Serialize(stream, new AspectsXML { Device = Device, Aspects = Config.Aspects });
             stream.Close();
             // Only the aspects flag is cleared. Exporting does not apply pending device changes.
             IsAspectsDirty = false;
@@ -519,8 +518,7 @@ namespace SolriRo {
 
     private bool PasteFromClipboard() {
       try {
-        Stream memStream = Clipboard.GetData(CLIPBOARD_FORMAT) as MemoryStream;
-        LoadFromStream(memStream, true);
+        LoadFromStream(Clipboard.GetData(CLIPBOARD_FORMAT) as MemoryStream, true);
         return true;
       }
       catch (Exception ex) {

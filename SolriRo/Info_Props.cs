@@ -43,10 +43,9 @@ namespace SolriRo
             base.OnLoad(e);
 
             // Prepare all language selection
-            CultureInfo[] cinfo = CultureInfo.GetCultures(CultureTypes.NeutralCultures);
             // A neutral culture is preselected when the current UI culture name starts with its
             // name, so "de-DE" matches "de".
-            foreach (CultureInfo info in cinfo)
+            foreach (CultureInfo info in CultureInfo.GetCultures(CultureTypes.NeutralCultures))
                 if (Program.SupportedLanguage(info))
                 {
                     // Add to list of supported languages

@@ -181,8 +181,7 @@ namespace SolriRo
             base.OnLoad(e);
             // Neutral cultures give one entry per language, keyed by display name for the click
             // handler.
-            var cs = CultureInfo.GetCultures(CultureTypes.NeutralCultures);
-            foreach (CultureInfo culture in cs)
+            foreach (CultureInfo culture in CultureInfo.GetCultures(CultureTypes.NeutralCultures))
             {
                 if (Program.SupportedLanguage(culture))
                 {

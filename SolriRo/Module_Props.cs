@@ -61,8 +61,7 @@ namespace SolriRo
 
             // Only neutral cultures are listed, so each language appears once. cultures and
             // Language.Items grow together, so a combo index is also an index into cultures.
-            CultureInfo[] cis = CultureInfo.GetCultures(CultureTypes.NeutralCultures);
-            foreach (CultureInfo ci in cis)
+            foreach (CultureInfo ci in CultureInfo.GetCultures(CultureTypes.NeutralCultures))
             {
                 if (Program.SupportedLanguage(ci))
                 {

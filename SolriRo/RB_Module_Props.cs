@@ -106,8 +106,7 @@ namespace SolriRo
         {
             base.OnLoad(e);
 
-            CultureInfo[] specific = CultureInfo.GetCultures(CultureTypes.NeutralCultures);
-            foreach (CultureInfo ci in specific)
+            foreach (CultureInfo ci in CultureInfo.GetCultures(CultureTypes.NeutralCultures))
                 if (Program.SupportedLanguage(ci))
                     {
                     // Entries are added in step with the combo items, so SelectedIndex also

@@ -69,8 +69,7 @@ namespace SolriRo
 
             if (File.Exists(target))
             {
-                FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(target);
-                string fileVersion = myFileVersionInfo.FileVersion ?? string.Empty;
+                string fileVersion = FileVersionInfo.GetVersionInfo(target).FileVersion ?? string.Empty;
                 int lastDot = fileVersion.LastIndexOf('.');
                 VersionTextBox.Text = lastDot >= 0 ? fileVersion.Substring(0, lastDot) : fileVersion;
                 BuildTextBox.Text = lastDot >= 0 ? fileVersion.Substring(lastDot + 1) : string.Empty;

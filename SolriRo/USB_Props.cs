@@ -972,7 +972,7 @@ namespace SolriRo
 					try
 					{
 						// just to ensure that we do not monitor another value than number -> the exception should be thrown for them
-						int x = int.Parse(valueName);
+						int.Parse(valueName);
 
 						string value = key.GetValue(valueName) as string;
 
@@ -1042,7 +1042,7 @@ namespace SolriRo
 						try
 						{
 							// just to ensure that we do not monitor another value than number -> the exception should be thrown for them
-							int x = int.Parse(valueName);
+							int.Parse(valueName);
 
 							string value = usbccgpEnum.GetValue(valueName) as string;
 
@@ -1091,7 +1091,7 @@ namespace SolriRo
 							try
 							{
 								// just to ensure that we do not monitor another value than number -> the exception should be thrown for them
-								int x = int.Parse(valueName);
+								int.Parse(valueName);
 
 								string value = ftdiBusEnum.GetValue(valueName) as string;
 
@@ -1156,7 +1156,7 @@ namespace SolriRo
 							try
 							{
 								// just to ensure that we do not monitor another value than number -> the exception should be thrown for them
-								int x = int.Parse(valueName);
+								int.Parse(valueName);
 
 								string value = usbSerEnum.GetValue(valueName) as string;
 
@@ -1968,10 +1968,8 @@ namespace SolriRo
 
 			if (string.IsNullOrEmpty( CommandStation.Instance.Revision ) )
             {
-				ToolStripMenuItem productItem1 = new ToolStripMenuItem(Program.SolriRo + "-A");
-				productMenuStrip.Items.Add(productItem1);
-				ToolStripMenuItem productItem2 = new ToolStripMenuItem(Program.SolriRo + "-B");
-				productMenuStrip.Items.Add(productItem2);
+				productMenuStrip.Items.Add(new ToolStripMenuItem(Program.SolriRo + "-A"));
+				productMenuStrip.Items.Add(new ToolStripMenuItem(Program.SolriRo + "-B"));
 
 				updateFirmware_Button.DrawSplit = false;
 			}
