@@ -42,9 +42,9 @@ namespace SolriRo
                 },
             });
             Size = MaximumSize;
-            // There are exactly eight rows, matching the fixed 0 to 7 loops. User row adding is
-            // disabled, so there is no extra new-row entry.
-            coilFrogAddresses.Rows.Add(8);
+            // There is one row per address, as in the loops. User row adding is disabled, so there
+            // is no extra new-row entry.
+            coilFrogAddresses.Rows.Add(Solenoid.nAddresses);
             //install UpdateEvents
             CommandStation.Instance.ConfigChanged += new CommandStation.ConfigEventHandler(Instance_ConfigChanged);
         }
@@ -60,7 +60,7 @@ namespace SolriRo
         {
             // An empty or non-numeric address cell keeps the previously stored address. The bool casts throw
             // on a null cell, because NullValue only affects display.
-            for (int i = 0; i != 8; ++i)
+            for (int i = 0; i != Solenoid.nAddresses; ++i)
             {
                 int address;
                 if (int.TryParse((string)coilFrogAddresses.Rows[i].Cells[0].Value, out address))
@@ -124,7 +124,7 @@ namespace SolriRo
         /// </summary>
         private void UpdateDataGrid()
         {
-            for (int row = 0; row != 8; ++row)
+            for (int row = 0; row != Solenoid.nAddresses; ++row)
             {
                 coilFrogAddresses.Rows[row].HeaderCell.Value = (row + 1).ToString();
                 coilFrogAddresses.Rows[row].Cells[0].Value = CommandStation.Instance.sol.Addresses[row].Address.ToString();
@@ -180,7 +180,7 @@ namespace SolriRo
         {
             // Row 0's address is the start value. For example, 100 numbers the rows 100 to 107.
             int address = int.Parse((string)coilFrogAddresses.Rows[0].Cells[0].Value);
-            for (int i = 0; i != 8; ++i)
+            for (int i = 0; i != Solenoid.nAddresses; ++i)
             {
                 coilFrogAddresses.Rows[i].Cells[0].Value = (address++).ToString();
                 coilFrogAddresses.UpdateCellValue(0, i);

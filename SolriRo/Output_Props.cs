@@ -9,10 +9,9 @@ namespace SolriRo
             : base()
         {
             InitializeComponent();
-            // The grid gets exactly eight rows here. UpdateDataGrid and SaveToModule index rows 0
-            // to 7 without checking the count, so this number must stay in step with
-            // Solenoid.nOutputs.
-            coilFrogOutputs.Rows.Add(8);
+            // The grid gets one row per output. UpdateDataGrid and SaveToModule index the rows
+            // without checking the count.
+            coilFrogOutputs.Rows.Add(Solenoid.nOutputs);
             CommandStation.Instance.ConfigChanged += Instance_ConfigChanged;
         }
         private void Instance_ConfigChanged()
@@ -21,7 +20,7 @@ namespace SolriRo
         }
         public override void SaveToModule()
         {
-            for (int o = 0; o < 8; ++o)
+            for (int o = 0; o < Solenoid.nOutputs; ++o)
             {
                 Solenoid_Output output = CommandStation.Instance.sol.Outputs[o];
                 // UpdateDataGrid writes pulse times as strings, so the cast holds. A cell that
@@ -67,7 +66,7 @@ namespace SolriRo
         }
         private void UpdateDataGrid()
         {
-            for (int o = 0; o < 8; ++o)
+            for (int o = 0; o < Solenoid.nOutputs; ++o)
             {
                 coilFrogOutputs.Rows[o].HeaderCell.Value = (o + 1).ToString();
                 coilFrogOutputs.Rows[o].Cells[0].Value = CommandStation.Instance.sol.Outputs[o].PulseTime.ToString();
@@ -107,7 +106,7 @@ namespace SolriRo
             // Copies row 0's pulse time to every row. A non-numeric value there throws before
             // anything changes.
             int pulseTime = int.Parse((string)coilFrogOutputs.Rows[0].Cells[0].Value);
-            for (int o = 0; o < 8; ++o)
+            for (int o = 0; o < Solenoid.nOutputs; ++o)
             {
                 coilFrogOutputs.Rows[o].Cells[0].Value = pulseTime.ToString();
                 coilFrogOutputs.UpdateCellValue(0, o);
@@ -116,7 +115,7 @@ namespace SolriRo
         }
         private void bypassCheck_Click(object sender, EventArgs e)
         {
-            for (int o = 0; o < 8; ++o)
+            for (int o = 0; o < Solenoid.nOutputs; ++o)
             {
                 coilFrogOutputs.Rows[o].Cells[1].Value = bypassCheck.Checked;
                 coilFrogOutputs.UpdateCellValue(1, o);
@@ -126,7 +125,7 @@ namespace SolriRo
 
         private void invertCheck_Click(object sender, EventArgs e)
         {
-            for (int o = 0; o < 8; ++o)
+            for (int o = 0; o < Solenoid.nOutputs; ++o)
             {
                 coilFrogOutputs.Rows[o].Cells[2].Value = invertCheck.Checked;
                 coilFrogOutputs.UpdateCellValue(2, o);
