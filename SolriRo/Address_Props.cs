@@ -176,6 +176,7 @@ namespace SolriRo
 
         private void deleteRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             int currRow = Math.Max(0, this.devicesDataGridView.SelectedCells[0].RowIndex);
             int currCol = Math.Max(0, this.devicesDataGridView.SelectedCells[0].ColumnIndex);
             this.devicesBindingSource.RemoveAt(this.devicesDataGridView.SelectedCells[0].RowIndex);
@@ -195,6 +196,7 @@ namespace SolriRo
 
         private void insertRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             int currRow = devicesDataGridView.SelectedCells[0].RowIndex;
             Switch_Device newDevice = new Switch_Device() { DeviceID = 0 };
 
@@ -211,6 +213,7 @@ namespace SolriRo
 
         private void upRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             int currRow = devicesDataGridView.SelectedCells[0].RowIndex;
             object olddevice = devicesBindingSource[currRow - 1];
             this.devicesBindingSource.RemoveAt(currRow - 1);
@@ -224,6 +227,7 @@ namespace SolriRo
 
         private void downRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             int currRow = devicesDataGridView.SelectedCells[0].RowIndex;
             object olddevice = devicesBindingSource[currRow];
             this.devicesBindingSource.RemoveAt(currRow);
@@ -252,6 +256,7 @@ namespace SolriRo
             }
             else
             {
+                if (devicesDataGridView.SelectedCells.Count == 0) return;
                 int currRow = devicesDataGridView.SelectedCells[0].RowIndex;
                 Switch_Device newDevice = new Switch_Device() { DeviceID = 0 };
                 if (new Device_Props(newDevice, new ButtonPanelConfig(), this.devicesBindingSource[currRow] as Switch_Device, false).ShowDialog(this) == DialogResult.OK)
@@ -290,6 +295,7 @@ namespace SolriRo
 
         private void AspectPicker_ItemClicked(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             Switch_Device zeile = this.devicesBindingSource[Math.Max(0, this.devicesDataGridView.SelectedCells[0].RowIndex)] as Switch_Device;
             Switch_Aspect asp = e.ClickedItem.Tag as Switch_Aspect;
             CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "T: " + (zeile.FirstAddress - 1).ToString() + " " + asp.Aspect.ToString(), "[DEM]");
@@ -300,6 +306,7 @@ namespace SolriRo
 
         private void devicesDataGridView_CellMouseDown(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (this.devicesDataGridView.Rows.Count == 0) return;
             if (e.Button == MouseButtons.Left && e.Clicks == 1 && e.ColumnIndex == 3 &&
                 this.devicesDataGridView.Rows[Math.Max(0, e.RowIndex)].Cells[Math.Max(0, e.ColumnIndex)].Selected == true)
             {
@@ -342,6 +349,7 @@ namespace SolriRo
 
         private void autoAddressButton_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             int nextFirstAddr = CommandStation.Instance.swdec.Devices[devicesDataGridView.SelectedCells[0].RowIndex].FirstAddress;
             int nextAddr = CommandStation.Instance.swdec.Devices[devicesDataGridView.SelectedCells[0].RowIndex].Addresses;
             for (int i = devicesDataGridView.SelectedCells[0].RowIndex + 1; i != CommandStation.Instance.swdec.Devices.Count; i++)
@@ -414,11 +422,13 @@ namespace SolriRo
 
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             DoEditDevice(devicesDataGridView.SelectedCells[0].RowIndex);
         }
 
         private void editDeviceToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (devicesDataGridView.SelectedCells.Count == 0) return;
             DoEditDevice(devicesDataGridView.SelectedCells[0].RowIndex);
         }
 

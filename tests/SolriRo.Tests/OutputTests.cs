@@ -183,6 +183,19 @@ namespace SolriRo.Tests
 				int logged = CommandStation.Instance.GetLog().Length;
 				Field<Button>(props, "Apply_Button").PerformClick();
 				Assert.Contains("[DEM] YD.C:DEV:2 FA 13.1", CommandStation.Instance.GetLog().Skip(logged));
+
+				// an aspect change of a device clears the selection; the buttons then move nothing
+				CommandStation.Instance.WriteCOMPort(CommandStation.Instance.CommandSet + "T: 9 0", "[DEM]");
+				Assert.Empty(grid.SelectedCells);
+				Field<Button>(props, "DownButton").PerformClick();
+				Assert.Equal(new[] { 2, 4, 3 }, devices.Select(d => d.DeviceID));
+
+				click(0);
+				for (int i = 0; i < 3; i++)
+					Field<Button>(props, "DeleteButton").PerformClick();
+				Assert.Empty(devices);
+				Field<Button>(props, "autoAddressButton").PerformClick();
+				click(-1); // a column header of the empty grid
 				props.Hide();
 			}
 		}
