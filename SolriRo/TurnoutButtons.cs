@@ -44,9 +44,9 @@ namespace SolriRo
             {
                 // The NumericUpDown is assigned first, so a value outside its 0..255 range throws
                 // before _Aspect changes, and the catch below logs it.
-                _Aspect = Aspect_Number.Value = value;
                 try
                 {
+                    _Aspect = Aspect_Number.Value = value;
                     // This runs at most twice. If no aspect matches and the value is 0, it retries
                     // with the first configured aspect, which then matches. _Aspect and the number
                     // box keep the 0.
